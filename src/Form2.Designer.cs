@@ -1,0 +1,1529 @@
+using System;
+using System.Net.NetworkInformation;
+using System.Drawing;
+using System.Windows.Forms;
+//
+// External Library
+//
+using HIDMSR;   // USB MSR
+using MSRLib;    // MSR
+//
+
+
+namespace USBMSR_Utility
+{
+    public partial class Form2 : System.Windows.Forms.Form
+    {
+        private void InitializeComponentPart4() {
+            //
+            // rdbBpOFF
+            //
+            this.rdbBpOFF.Name = "rdbBpOFF";
+            this.rdbBpOFF.Size = new System.Drawing.Size(43, 16);
+            this.rdbBpOFF.TabIndex = 2;
+            this.rdbBpOFF.Text = "OFF";
+            this.rdbBpOFF.UseVisualStyleBackColor = true;
+            //
+            // rdbBpON
+            //
+            this.rdbBpON.AutoSize = true;
+            this.rdbBpON.Checked = true;
+            this.rdbBpON.Location = new System.Drawing.Point(11, 16);
+            this.rdbBpON.Name = "rdbBpON";
+            this.rdbBpON.Size = new System.Drawing.Size(39, 16);
+            this.rdbBpON.TabIndex = 1;
+            this.rdbBpON.TabStop = true;
+            this.rdbBpON.Text = "ON";
+            this.rdbBpON.UseVisualStyleBackColor = true;
+            //
+            // gpPower
+            //
+            this.gpPower.Controls.Add(this.rdbPwOFF);
+            this.gpPower.Controls.Add(this.rdbPwON);
+            this.gpPower.Location = new System.Drawing.Point(15, 67);
+            this.gpPower.Name = "gpPower";
+            this.gpPower.Size = new System.Drawing.Size(70, 52);
+            this.gpPower.TabIndex = 1;
+            this.gpPower.TabStop = false;
+            this.gpPower.Text = "Power";
+            //
+            // rdbPwOFF
+            //
+            this.rdbPwOFF.AutoSize = true;
+            this.rdbPwOFF.Location = new System.Drawing.Point(11, 35);
+            this.rdbPwOFF.Name = "rdbPwOFF";
+            this.rdbPwOFF.Size = new System.Drawing.Size(43, 16);
+            this.rdbPwOFF.TabIndex = 2;
+            this.rdbPwOFF.Text = "OFF";
+            this.rdbPwOFF.UseVisualStyleBackColor = true;
+            //
+            // rdbPwON
+            //
+            this.rdbPwON.AutoSize = true;
+            this.rdbPwON.Checked = true;
+            this.rdbPwON.Location = new System.Drawing.Point(11, 14);
+            this.rdbPwON.Name = "rdbPwON";
+            this.rdbPwON.Size = new System.Drawing.Size(39, 16);
+            this.rdbPwON.TabIndex = 1;
+            this.rdbPwON.TabStop = true;
+            this.rdbPwON.Text = "ON";
+            this.rdbPwON.UseVisualStyleBackColor = true;
+            //
+            // gpMode
+            //
+            this.gpMode.Controls.Add(this.rdbKB);
+            this.gpMode.Controls.Add(this.rdbHID);
+            this.gpMode.Location = new System.Drawing.Point(14, 11);
+            this.gpMode.Name = "gpMode";
+            this.gpMode.Size = new System.Drawing.Size(70, 55);
+            this.gpMode.TabIndex = 0;
+            this.gpMode.TabStop = false;
+            this.gpMode.Text = "Mode";
+            //
+            // rdbKB
+            //
+            this.rdbKB.AutoSize = true;
+            this.rdbKB.Checked = true;
+            this.rdbKB.Location = new System.Drawing.Point(11, 15);
+            this.rdbKB.Name = "rdbKB";
+            this.rdbKB.Size = new System.Drawing.Size(39, 16);
+            this.rdbKB.TabIndex = 1;
+            this.rdbKB.TabStop = true;
+            this.rdbKB.Text = "KB";
+            this.rdbKB.UseVisualStyleBackColor = true;
+            //
+            // rdbHID
+            //
+            this.rdbHID.AutoSize = true;
+            this.rdbHID.Location = new System.Drawing.Point(11, 34);
+            this.rdbHID.Name = "rdbHID";
+            this.rdbHID.Size = new System.Drawing.Size(43, 16);
+            this.rdbHID.TabIndex = 0;
+            this.rdbHID.Text = "HID";
+            this.rdbHID.UseVisualStyleBackColor = true;
+            //
+            // gbJIS2
+            //
+            this.gbJIS2.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(192)), ((System.Byte)(255)), ((System.Byte)(255)));
+            this.gbJIS2.Controls.Add(this.nudJIS2SC);
+            this.gbJIS2.Controls.Add(this.nudJIS2Len);
+            this.gbJIS2.Controls.Add(this.label49);
+            this.gbJIS2.Controls.Add(this.label50);
+            this.gbJIS2.Controls.Add(this.txtJIS2ErrMsg);
+            this.gbJIS2.Controls.Add(this.txtJIS2Suffix);
+            this.gbJIS2.Controls.Add(this.label39);
+            this.gbJIS2.Controls.Add(this.labJisErrMsg);
+            this.gbJIS2.Controls.Add(this.label42);
+            this.gbJIS2.Controls.Add(this.txtJIS2SS);
+            this.gbJIS2.Controls.Add(this.txtJIS2ES);
+            this.gbJIS2.Controls.Add(this.label43);
+            this.gbJIS2.Controls.Add(this.labJisSuffix);
+            this.gbJIS2.Controls.Add(this.txtJIS2Prefix);
+            this.gbJIS2.Controls.Add(this.labJisPrefix);
+            this.gbJIS2.Location = new System.Drawing.Point(636, 247);
+            this.gbJIS2.Name = "gbJIS2";
+            this.gbJIS2.Size = new System.Drawing.Size(166, 208);
+            this.gbJIS2.TabIndex = 132;
+            this.gbJIS2.TabStop = false;
+            this.gbJIS2.Text = "JIS2";
+            //
+            // nudJIS2SC
+            //
+            this.nudJIS2SC.Location = new System.Drawing.Point(74, 152);
+            this.nudJIS2SC.Maximum = new decimal(new int[] {
+            69,
+            0,
+            0,
+            0});
+            this.nudJIS2SC.Minimum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudJIS2SC.Name = "nudJIS2SC";
+            this.nudJIS2SC.Size = new System.Drawing.Size(83, 22);
+            this.nudJIS2SC.TabIndex = 163;
+            this.nudJIS2SC.Value = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            //
+            // nudJIS2Len
+            //
+            this.nudJIS2Len.Location = new System.Drawing.Point(72, 179);
+            this.nudJIS2Len.Maximum = new decimal(new int[] {
+            69,
+            0,
+            0,
+            0});
+            this.nudJIS2Len.Minimum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudJIS2Len.Name = "nudJIS2Len";
+            this.nudJIS2Len.Size = new System.Drawing.Size(87, 22);
+            this.nudJIS2Len.TabIndex = 162;
+            this.nudJIS2Len.Value = new decimal(new int[] {
+            69,
+            0,
+            0,
+            0});
+            //
+            // label49
+            //
+            this.label49.AutoSize = true;
+            this.label49.Location = new System.Drawing.Point(4, 159);
+            this.label49.Name = "label49";
+            this.label49.Size = new System.Drawing.Size(66, 12);
+            this.label49.TabIndex = 160;
+            this.label49.Text = "Extract Form";
+            //
+            // label50
+            //
+            this.label50.AutoSize = true;
+            this.label50.Location = new System.Drawing.Point(29, 183);
+            this.label50.Name = "label50";
+            this.label50.Size = new System.Drawing.Size(38, 12);
+            this.label50.TabIndex = 161;
+            this.label50.Text = "Length";
+            //
+            // txtJIS2ErrMsg
+            //
+            this.txtJIS2ErrMsg.BackColor = System.Drawing.Color.White;
+            this.txtJIS2ErrMsg.Location = new System.Drawing.Point(75, 75);
+            this.txtJIS2ErrMsg.MaxLength = 32;
+            this.txtJIS2ErrMsg.Multiline = true;
+            this.txtJIS2ErrMsg.Name = "txtJIS2ErrMsg";
+            this.txtJIS2ErrMsg.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+            this.txtJIS2ErrMsg.Size = new System.Drawing.Size(86, 22);
+            this.txtJIS2ErrMsg.TabIndex = 122;
+            this.txtJIS2ErrMsg.Click += new System.EventHandler(this.txtbox_Click);
+            this.txtJIS2ErrMsg.KeyPress += new KeyPressEventHandler(txtbox_KeyPress);
+            //
+            // txtJIS2Suffix
+            //
+            this.txtJIS2Suffix.BackColor = System.Drawing.Color.White;
+            this.txtJIS2Suffix.Location = new System.Drawing.Point(74, 50);
+            this.txtJIS2Suffix.MaxLength = 32;
+            this.txtJIS2Suffix.Multiline = true;
+            this.txtJIS2Suffix.Name = "txtJIS2Suffix";
+            this.txtJIS2Suffix.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+            this.txtJIS2Suffix.Size = new System.Drawing.Size(85, 22);
+            this.txtJIS2Suffix.TabIndex = 119;
+            this.txtJIS2Suffix.Click += new System.EventHandler(this.txtbox_Click);
+            this.txtJIS2Suffix.KeyPress += new KeyPressEventHandler(txtbox_KeyPress);
+            //
+            // label39
+            //
+            this.label39.AutoSize = true;
+            this.label39.Location = new System.Drawing.Point(91, 10);
+            this.label39.Name = "label39";
+            this.label39.Size = new System.Drawing.Size(32, 12);
+            this.label39.TabIndex = 98;
+            this.label39.Text = "Track";
+            //
+            // labJisErrMsg
+            //
+            this.labJisErrMsg.AutoSize = true;
+            this.labJisErrMsg.Location = new System.Drawing.Point(3, 83);
+            this.labJisErrMsg.Name = "labJisErrMsg";
+            this.labJisErrMsg.Size = new System.Drawing.Size(72, 12);
+            this.labJisErrMsg.TabIndex = 100;
+            this.labJisErrMsg.Text = "Error Message";
+            //
+            // label42
+            //
+            this.label42.AutoSize = true;
+            this.label42.Location = new System.Drawing.Point(6, 108);
+            this.label42.Name = "label42";
+            this.label42.Size = new System.Drawing.Size(66, 12);
+            this.label42.TabIndex = 101;
+            this.label42.Text = "Start Sentinel";
+            //
+            // txtJIS2SS
+            //
+            this.txtJIS2SS.BackColor = System.Drawing.Color.White;
+            this.txtJIS2SS.Location = new System.Drawing.Point(74, 101);
+            this.txtJIS2SS.MaxLength = 1;
+            this.txtJIS2SS.Name = "txtJIS2SS";
+            this.txtJIS2SS.Size = new System.Drawing.Size(86, 22);
+            this.txtJIS2SS.TabIndex = 102;
+            this.txtJIS2SS.Text = "*";
+            this.txtJIS2SS.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.txtJIS2SS.KeyPress += new KeyPressEventHandler(txtbox_KeyPress);
+            //
+            // txtJIS2ES
+            //
+            this.txtJIS2ES.BackColor = System.Drawing.Color.White;
+            this.txtJIS2ES.Location = new System.Drawing.Point(73, 127);
+            this.txtJIS2ES.MaxLength = 1;
+            this.txtJIS2ES.Name = "txtJIS2ES";
+            this.txtJIS2ES.Size = new System.Drawing.Size(86, 22);
+            this.txtJIS2ES.TabIndex = 103;
+            this.txtJIS2ES.Text = "?";
+            this.txtJIS2ES.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.txtJIS2ES.KeyPress += new KeyPressEventHandler(txtbox_KeyPress);
+            //
+            // label43
+            //
+            this.label43.AutoSize = true;
+            this.label43.Location = new System.Drawing.Point(8, 133);
+            this.label43.Name = "label43";
+            this.label43.Size = new System.Drawing.Size(64, 12);
+            this.label43.TabIndex = 104;
+            this.label43.Text = "End Sentinel";
+            //
+            // labJisSuffix
+            //
+            this.labJisSuffix.AutoSize = true;
+            this.labJisSuffix.Location = new System.Drawing.Point(36, 58);
+            this.labJisSuffix.Name = "labJisSuffix";
+            this.labJisSuffix.Size = new System.Drawing.Size(34, 12);
+            this.labJisSuffix.TabIndex = 110;
+            this.labJisSuffix.Text = "Suffix";
+            //
+            // txtJIS2Prefix
+            //
+            this.txtJIS2Prefix.BackColor = System.Drawing.Color.White;
+            this.txtJIS2Prefix.Location = new System.Drawing.Point(75, 26);
+            this.txtJIS2Prefix.MaxLength = 32;
+            this.txtJIS2Prefix.Multiline = true;
+            this.txtJIS2Prefix.Name = "txtJIS2Prefix";
+            this.txtJIS2Prefix.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+            this.txtJIS2Prefix.Size = new System.Drawing.Size(84, 22);
+            this.txtJIS2Prefix.TabIndex = 105;
+            this.txtJIS2Prefix.Click += new System.EventHandler(this.txtbox_Click);
+            this.txtJIS2Prefix.KeyPress += new KeyPressEventHandler(txtbox_KeyPress);
+            //
+            // labJisPrefix
+            //
+            this.labJisPrefix.AutoSize = true;
+            this.labJisPrefix.Location = new System.Drawing.Point(36, 33);
+            this.labJisPrefix.Name = "labJisPrefix";
+            this.labJisPrefix.Size = new System.Drawing.Size(33, 12);
+            this.labJisPrefix.TabIndex = 109;
+            this.labJisPrefix.Text = "Prefix";
+            //
+            // gbIButton
+            //
+            this.gbIButton.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(224)), ((System.Byte)(192)));
+            this.gbIButton.Controls.Add(this.label2);
+            this.gbIButton.Controls.Add(this.label1);
+            this.gbIButton.Controls.Add(this.nudIButRemLen);
+            this.gbIButton.Controls.Add(this.nudIButAttLen);
+            this.gbIButton.Controls.Add(this.nudIButRemSC);
+            this.gbIButton.Controls.Add(this.nudIButAttSC);
+            this.gbIButton.Controls.Add(this.label37);
+            this.gbIButton.Controls.Add(this.label38);
+            this.gbIButton.Controls.Add(this.cboIButRemOO);
+            this.gbIButton.Controls.Add(this.label36);
+            this.gbIButton.Controls.Add(this.cboIButAttOO);
+            this.gbIButton.Controls.Add(this.txtIButRemErrMsg);
+            this.gbIButton.Controls.Add(this.txtIButAttErrMsg);
+            this.gbIButton.Controls.Add(this.txtIButRemSuffix);
+            this.gbIButton.Controls.Add(this.txtIButAttSuffix);
+            this.gbIButton.Controls.Add(this.txtIButRemPrefix);
+            this.gbIButton.Controls.Add(this.label29);
+            this.gbIButton.Controls.Add(this.label30);
+            this.gbIButton.Controls.Add(this.labIbErrMsg);
+            this.gbIButton.Controls.Add(this.label32);
+            this.gbIButton.Controls.Add(this.txtIButSS);
+            this.gbIButton.Controls.Add(this.txtIButES);
+            this.gbIButton.Controls.Add(this.label33);
+            this.gbIButton.Controls.Add(this.labIbSuffix);
+            this.gbIButton.Controls.Add(this.txtIButAttPrefix);
+            this.gbIButton.Controls.Add(this.labIbPrefix);
+            this.gbIButton.Location = new System.Drawing.Point(635, 3);
+            this.gbIButton.Name = "gbIButton";
+            this.gbIButton.Size = new System.Drawing.Size(271, 244);
+            this.gbIButton.TabIndex = 131;
+            this.gbIButton.TabStop = false;
+            this.gbIButton.Text = "IButton";
+            //
+            // nudIButRemLen
+            //
+            this.nudIButRemLen.Location = new System.Drawing.Point(175, 193);
+            this.nudIButRemLen.Maximum = new decimal(new int[] {
+            16,
+            0,
+            0,
+            0});
+            this.nudIButRemLen.Name = "nudIButRemLen";
+            this.nudIButRemLen.Size = new System.Drawing.Size(83, 22);
+            this.nudIButRemLen.TabIndex = 150;
+            this.nudIButRemLen.Value = new decimal(new int[] {
+            16,
+            0,
+            0,
+            0});
+            //
+            // nudIButAttLen
+            //
+            this.nudIButAttLen.Location = new System.Drawing.Point(83, 194);
+            this.nudIButAttLen.Maximum = new decimal(new int[] {
+            16,
+            0,
+            0,
+            0});
+            this.nudIButAttLen.Name = "nudIButAttLen";
+            this.nudIButAttLen.Size = new System.Drawing.Size(83, 22);
+            this.nudIButAttLen.TabIndex = 149;
+            this.nudIButAttLen.Value = new decimal(new int[] {
+            16,
+            0,
+            0,
+            0});
+            //
+            // nudIButRemSC
+            //
+            this.nudIButRemSC.Location = new System.Drawing.Point(175, 169);
+            this.nudIButRemSC.Maximum = new decimal(new int[] {
+            16,
+            0,
+            0,
+            0});
+            this.nudIButRemSC.Name = "nudIButRemSC";
+            this.nudIButRemSC.Size = new System.Drawing.Size(83, 22);
+            this.nudIButRemSC.TabIndex = 148;
+            this.nudIButRemSC.Value = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            //
+            // nudIButAttSC
+            //
+            this.nudIButAttSC.Location = new System.Drawing.Point(82, 170);
+            this.nudIButAttSC.Maximum = new decimal(new int[] {
+            16,
+            0,
+            0,
+            0});
+            this.nudIButAttSC.Name = "nudIButAttSC";
+            this.nudIButAttSC.Size = new System.Drawing.Size(83, 22);
+            this.nudIButAttSC.TabIndex = 147;
+            this.nudIButAttSC.Value = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            //
+            // label37
+            //
+            this.label37.AutoSize = true;
+            this.label37.Location = new System.Drawing.Point(12, 175);
+            this.label37.Name = "label37";
+            this.label37.Size = new System.Drawing.Size(63, 12);
+            this.label37.TabIndex = 143;
+            this.label37.Text = "ExtractForm";
+            //
+            // label38
+            //
+            this.label38.AutoSize = true;
+            this.label38.Location = new System.Drawing.Point(35, 199);
+            this.label38.Name = "label38";
+            this.label38.Size = new System.Drawing.Size(38, 12);
+            this.label38.TabIndex = 146;
+            this.label38.Text = "Length";
+            //
+            // cboIButRemOO
+            //
+            this.cboIButRemOO.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(192)));
+            this.cboIButRemOO.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cboIButRemOO.FormattingEnabled = true;
+            this.cboIButRemOO.Items.AddRange(new object[] {
+            "All",
+            "CRC,ID",
+            "ID,FC",
+            "ID",
+            "Disabled"});
+            this.cboIButRemOO.Location = new System.Drawing.Point(175, 218);
+            this.cboIButRemOO.Name = "cboIButRemOO";
+            this.cboIButRemOO.Size = new System.Drawing.Size(82, 20);
+            this.cboIButRemOO.TabIndex = 142;
+            //
+            // label36
+            //
+            this.label36.AutoSize = true;
+            this.label36.Location = new System.Drawing.Point(8, 222);
+            this.label36.Name = "label36";
+            this.label36.Size = new System.Drawing.Size(67, 12);
+            this.label36.TabIndex = 141;
+            this.label36.Text = "Output Order";
+            //
+            // cboIButAttOO
+            //
+            this.cboIButAttOO.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(192)));
+            this.cboIButAttOO.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cboIButAttOO.FormattingEnabled = true;
+            this.cboIButAttOO.Items.AddRange(new object[] {
+            "All",
+            "CRC,ID",
+            "ID,FC",
+            "ID",
+            "Disabled"});
+            this.cboIButAttOO.Location = new System.Drawing.Point(81, 219);
+            this.cboIButAttOO.Name = "cboIButAttOO";
+            this.cboIButAttOO.Size = new System.Drawing.Size(83, 20);
+            this.cboIButAttOO.TabIndex = 140;
+            //
+            // txtIButRemErrMsg
+            //
+            this.txtIButRemErrMsg.BackColor = System.Drawing.Color.White;
+            this.txtIButRemErrMsg.Location = new System.Drawing.Point(174, 89);
+            this.txtIButRemErrMsg.MaxLength = 32;
+            this.txtIButRemErrMsg.Multiline = true;
+            this.txtIButRemErrMsg.Name = "txtIButRemErrMsg";
+            this.txtIButRemErrMsg.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+            this.txtIButRemErrMsg.Size = new System.Drawing.Size(86, 22);
+            this.txtIButRemErrMsg.TabIndex = 123;
+            this.txtIButRemErrMsg.Click += new System.EventHandler(this.txtbox_Click);
+            this.txtIButRemErrMsg.KeyPress += new KeyPressEventHandler(txtbox_KeyPress);
+            //
+            // txtIButAttErrMsg
+            //
+            this.txtIButAttErrMsg.BackColor = System.Drawing.Color.White;
+            this.txtIButAttErrMsg.Location = new System.Drawing.Point(80, 90);
+            this.txtIButAttErrMsg.MaxLength = 32;
+            this.txtIButAttErrMsg.Multiline = true;
+            this.txtIButAttErrMsg.Name = "txtIButAttErrMsg";
+            this.txtIButAttErrMsg.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+            this.txtIButAttErrMsg.Size = new System.Drawing.Size(86, 22);
+            this.txtIButAttErrMsg.TabIndex = 122;
+            this.txtIButAttErrMsg.Click += new System.EventHandler(this.txtbox_Click);
+            this.txtIButAttErrMsg.KeyPress += new KeyPressEventHandler(txtbox_KeyPress);
+            //
+            // txtIButRemSuffix
+            //
+            this.txtIButRemSuffix.BackColor = System.Drawing.Color.White;
+            this.txtIButRemSuffix.Location = new System.Drawing.Point(174, 52);
+            this.txtIButRemSuffix.MaxLength = 32;
+            this.txtIButRemSuffix.Multiline = true;
+            this.txtIButRemSuffix.Name = "txtIButRemSuffix";
+            this.txtIButRemSuffix.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+            this.txtIButRemSuffix.Size = new System.Drawing.Size(86, 22);
+            this.txtIButRemSuffix.TabIndex = 120;
+            this.txtIButRemSuffix.Click += new System.EventHandler(this.txtbox_Click);
+            this.txtIButRemSuffix.KeyPress += new KeyPressEventHandler(txtbox_KeyPress);
+            //
+            // txtIButAttSuffix
+            //
+            this.txtIButAttSuffix.BackColor = System.Drawing.Color.White;
+            this.txtIButAttSuffix.Location = new System.Drawing.Point(80, 52);
+            this.txtIButAttSuffix.MaxLength = 32;
+            this.txtIButAttSuffix.Multiline = true;
+            this.txtIButAttSuffix.Name = "txtIButAttSuffix";
+            this.txtIButAttSuffix.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+            this.txtIButAttSuffix.Size = new System.Drawing.Size(86, 22);
+            this.txtIButAttSuffix.TabIndex = 119;
+            this.txtIButAttSuffix.Click += new System.EventHandler(this.txtbox_Click);
+            this.txtIButAttSuffix.KeyPress += new KeyPressEventHandler(txtbox_KeyPress);
+            //
+            // txtIButRemPrefix
+            //
+            this.txtIButRemPrefix.BackColor = System.Drawing.Color.White;
+            this.txtIButRemPrefix.Location = new System.Drawing.Point(174, 27);
+            this.txtIButRemPrefix.MaxLength = 32;
+            this.txtIButRemPrefix.Multiline = true;
+            this.txtIButRemPrefix.Name = "txtIButRemPrefix";
+            this.txtIButRemPrefix.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+            this.txtIButRemPrefix.Size = new System.Drawing.Size(86, 22);
+            this.txtIButRemPrefix.TabIndex = 113;
+            this.txtIButRemPrefix.Click += new System.EventHandler(this.txtbox_Click);
+            this.txtIButRemPrefix.KeyPress += new KeyPressEventHandler(txtbox_KeyPress);
+            //
+            // label29
+            //
+            this.label29.AutoSize = true;
+            this.label29.Location = new System.Drawing.Point(92, 12);
+            this.label29.Name = "label29";
+            this.label29.Size = new System.Drawing.Size(35, 12);
+            this.label29.TabIndex = 98;
+            this.label29.Text = "Attach";
+            //
+            // label30
+            //
+            this.label30.AutoSize = true;
+            this.label30.Location = new System.Drawing.Point(190, 12);
+            this.label30.Name = "label30";
+            this.label30.Size = new System.Drawing.Size(44, 12);
+            this.label30.TabIndex = 99;
+            this.label30.Text = "Remove";
+            //
+            // labIbErrMsg
+            //
+            this.labIbErrMsg.AutoSize = true;
+            this.labIbErrMsg.Location = new System.Drawing.Point(32, 97);
+            this.labIbErrMsg.Name = "labIbErrMsg";
+            this.labIbErrMsg.Size = new System.Drawing.Size(44, 12);
+            this.labIbErrMsg.TabIndex = 100;
+            this.labIbErrMsg.Text = "Message";
+            //
+            // label32
+            //
+            this.label32.AutoSize = true;
+            this.label32.Location = new System.Drawing.Point(10, 127);
+            this.label32.Name = "label32";
+            this.label32.Size = new System.Drawing.Size(66, 12);
+            this.label32.TabIndex = 101;
+            this.label32.Text = "Start Sentinel";
+            //
+            // txtIButSS
+            //
+            this.txtIButSS.BackColor = System.Drawing.Color.White;
+            this.txtIButSS.Location = new System.Drawing.Point(81, 119);
+            this.txtIButSS.MaxLength = 1;
+            this.txtIButSS.Name = "txtIButSS";
+            this.txtIButSS.Size = new System.Drawing.Size(175, 22);
+            this.txtIButSS.TabIndex = 102;
+            this.txtIButSS.Text = "!";
+            this.txtIButSS.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.txtIButSS.KeyPress += new KeyPressEventHandler(txtbox_KeyPress);
+            //
+            // txtIButES
+            //
+            this.txtIButES.BackColor = System.Drawing.Color.White;
+            this.txtIButES.Location = new System.Drawing.Point(81, 144);
+            this.txtIButES.MaxLength = 1;
+            this.txtIButES.Name = "txtIButES";
+            this.txtIButES.Size = new System.Drawing.Size(175, 22);
+            this.txtIButES.TabIndex = 103;
+            this.txtIButES.Text = "?";
+            this.txtIButES.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.txtIButES.KeyPress += new KeyPressEventHandler(txtbox_KeyPress);
+            //
+            // label33
+            //
+            this.label33.AutoSize = true;
+            this.label33.Location = new System.Drawing.Point(11, 152);
+            this.label33.Name = "label33";
+            this.label33.Size = new System.Drawing.Size(64, 12);
+            this.label33.TabIndex = 104;
+            this.label33.Text = "End Sentinel";
+            //
+            // labIbSuffix
+            //
+            this.labIbSuffix.AutoSize = true;
+            this.labIbSuffix.Location = new System.Drawing.Point(37, 65);
+            this.labIbSuffix.Name = "labIbSuffix";
+            this.labIbSuffix.Size = new System.Drawing.Size(34, 12);
+            this.labIbSuffix.TabIndex = 110;
+            this.labIbSuffix.Text = "Suffix";
+            //
+            // txtIButAttPrefix
+            //
+            this.txtIButAttPrefix.BackColor = System.Drawing.Color.White;
+            this.txtIButAttPrefix.Location = new System.Drawing.Point(80, 27);
+            this.txtIButAttPrefix.MaxLength = 32;
+            this.txtIButAttPrefix.Multiline = true;
+            this.txtIButAttPrefix.Name = "txtIButAttPrefix";
+            this.txtIButAttPrefix.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+            this.txtIButAttPrefix.Size = new System.Drawing.Size(86, 22);
+            this.txtIButAttPrefix.TabIndex = 105;
+            this.txtIButAttPrefix.Click += new System.EventHandler(this.txtbox_Click);
+            this.txtIButAttPrefix.KeyPress += new KeyPressEventHandler(txtbox_KeyPress);
+            //
+            // labIbPrefix
+            //
+            this.labIbPrefix.AutoSize = true;
+            this.labIbPrefix.Location = new System.Drawing.Point(37, 39);
+            this.labIbPrefix.Name = "labIbPrefix";
+            this.labIbPrefix.Size = new System.Drawing.Size(33, 12);
+            this.labIbPrefix.TabIndex = 109;
+            this.labIbPrefix.Text = "Prefix";
+            //
+            // gbAAMVA
+            //
+            this.gbAAMVA.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(192)), ((System.Byte)(192)), ((System.Byte)(255)));
+            this.gbAAMVA.Controls.Add(this.nudAAMTK3SC);
+            this.gbAAMVA.Controls.Add(this.nudAAMTK2SC);
+            this.gbAAMVA.Controls.Add(this.nudAAMTK1SC);
+            this.gbAAMVA.Controls.Add(this.nudAAMTK3Len);
+            this.gbAAMVA.Controls.Add(this.nudAAMTK2Len);
+            this.gbAAMVA.Controls.Add(this.nudAAMTK1Len);
+            this.gbAAMVA.Controls.Add(this.label47);
+            this.gbAAMVA.Controls.Add(this.label48);
+            this.gbAAMVA.Controls.Add(this.txtAAMTK2ErrMsg);
+            this.gbAAMVA.Controls.Add(this.txtAAMTK3ErrMsg);
+            this.gbAAMVA.Controls.Add(this.txtAAMTK1ErrMsg);
+            this.gbAAMVA.Controls.Add(this.txtAAMTK2Suffix);
+            this.gbAAMVA.Controls.Add(this.txtAAMTK3Suffix);
+            this.gbAAMVA.Controls.Add(this.txtAAMTK1Suffix);
+            this.gbAAMVA.Controls.Add(this.txtAAMTK2Prefix);
+            this.gbAAMVA.Controls.Add(this.txtAAMTK3Prefix);
+            this.gbAAMVA.Controls.Add(this.label21);
+            this.gbAAMVA.Controls.Add(this.label22);
+            this.gbAAMVA.Controls.Add(this.labAamvErrMsg);
+            this.gbAAMVA.Controls.Add(this.txtAAMTK3ES);
+            this.gbAAMVA.Controls.Add(this.label24);
+            this.gbAAMVA.Controls.Add(this.txtAAMTK3SS);
+            this.gbAAMVA.Controls.Add(this.txtAAMTK1SS);
+            this.gbAAMVA.Controls.Add(this.txtAAMTK1ES);
+            this.gbAAMVA.Controls.Add(this.label25);
+            this.gbAAMVA.Controls.Add(this.txtAAMTK2ES);
+            this.gbAAMVA.Controls.Add(this.txtAAMTK2SS);
+            this.gbAAMVA.Controls.Add(this.labAamvSuffix);
+            this.gbAAMVA.Controls.Add(this.txtAAMTK1Prefix);
+            this.gbAAMVA.Controls.Add(this.labAamvPrefix);
+            this.gbAAMVA.Controls.Add(this.label28);
+            this.gbAAMVA.Location = new System.Drawing.Point(268, 227);
+            this.gbAAMVA.Name = "gbAAMVA";
+            this.gbAAMVA.Size = new System.Drawing.Size(366, 227);
+            this.gbAAMVA.TabIndex = 130;
+            this.gbAAMVA.TabStop = false;
+            this.gbAAMVA.Text = "AAMVA";
+            //
+            // nudAAMTK3SC
+            //
+            this.nudAAMTK3SC.Location = new System.Drawing.Point(268, 167);
+            this.nudAAMTK3SC.Maximum = new decimal(new int[] {
+            79,
+            0,
+            0,
+            0});
+            this.nudAAMTK3SC.Minimum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudAAMTK3SC.Name = "nudAAMTK3SC";
+            this.nudAAMTK3SC.Size = new System.Drawing.Size(86, 22);
+            this.nudAAMTK3SC.TabIndex = 172;
+            this.nudAAMTK3SC.Value = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            //
+            // nudAAMTK2SC
+            //
+            this.nudAAMTK2SC.Location = new System.Drawing.Point(175, 167);
+            this.nudAAMTK2SC.Maximum = new decimal(new int[] {
+            37,
+            0,
+            0,
+            0});
+            this.nudAAMTK2SC.Minimum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudAAMTK2SC.Name = "nudAAMTK2SC";
+            this.nudAAMTK2SC.Size = new System.Drawing.Size(87, 22);
+            this.nudAAMTK2SC.TabIndex = 171;
+            this.nudAAMTK2SC.Value = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            //
+            // nudAAMTK1SC
+            //
+            this.nudAAMTK1SC.Location = new System.Drawing.Point(81, 167);
+            this.nudAAMTK1SC.Maximum = new decimal(new int[] {
+            79,
+            0,
+            0,
+            0});
+            this.nudAAMTK1SC.Minimum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudAAMTK1SC.Name = "nudAAMTK1SC";
+            this.nudAAMTK1SC.Size = new System.Drawing.Size(88, 22);
+            this.nudAAMTK1SC.TabIndex = 170;
+            this.nudAAMTK1SC.Value = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            //
+            // nudAAMTK3Len
+            //
+            this.nudAAMTK3Len.Location = new System.Drawing.Point(269, 193);
+            this.nudAAMTK3Len.Maximum = new decimal(new int[] {
+            79,
+            0,
+            0,
+            0});
+            this.nudAAMTK3Len.Minimum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudAAMTK3Len.Name = "nudAAMTK3Len";
+            this.nudAAMTK3Len.Size = new System.Drawing.Size(83, 22);
+            this.nudAAMTK3Len.TabIndex = 166;
+            this.nudAAMTK3Len.Value = new decimal(new int[] {
+            79,
+            0,
+            0,
+            0});
+            //
+            // nudAAMTK2Len
+            //
+            this.nudAAMTK2Len.Location = new System.Drawing.Point(176, 194);
+            this.nudAAMTK2Len.Maximum = new decimal(new int[] {
+            37,
+            0,
+            0,
+            0});
+            this.nudAAMTK2Len.Minimum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudAAMTK2Len.Name = "nudAAMTK2Len";
+            this.nudAAMTK2Len.Size = new System.Drawing.Size(83, 22);
+            this.nudAAMTK2Len.TabIndex = 165;
+            this.nudAAMTK2Len.Value = new decimal(new int[] {
+            37,
+            0,
+            0,
+            0});
+            //
+            // nudAAMTK1Len
+            //
+            this.nudAAMTK1Len.Location = new System.Drawing.Point(81, 193);
+            this.nudAAMTK1Len.Maximum = new decimal(new int[] {
+            79,
+            0,
+            0,
+            0});
+            this.nudAAMTK1Len.Minimum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudAAMTK1Len.Name = "nudAAMTK1Len";
+            this.nudAAMTK1Len.Size = new System.Drawing.Size(90, 22);
+            this.nudAAMTK1Len.TabIndex = 164;
+            this.nudAAMTK1Len.Value = new decimal(new int[] {
+            79,
+            0,
+            0,
+            0});
+            //
+            // label47
+            //
+            this.label47.AutoSize = true;
+            this.label47.Location = new System.Drawing.Point(12, 171);
+            this.label47.Name = "label47";
+            this.label47.Size = new System.Drawing.Size(66, 12);
+            this.label47.TabIndex = 162;
+            this.label47.Text = "Extract Form";
+            //
+            // label48
+            //
+            this.label48.AutoSize = true;
+            this.label48.Location = new System.Drawing.Point(37, 194);
+            this.label48.Name = "label48";
+            this.label48.Size = new System.Drawing.Size(38, 12);
+            this.label48.TabIndex = 163;
+            this.label48.Text = "Length";
+            //
+            // txtAAMTK2ErrMsg
+            //
+            this.txtAAMTK2ErrMsg.BackColor = System.Drawing.Color.White;
+            this.txtAAMTK2ErrMsg.Location = new System.Drawing.Point(174, 88);
+            this.txtAAMTK2ErrMsg.MaxLength = 32;
+            this.txtAAMTK2ErrMsg.Multiline = true;
+            this.txtAAMTK2ErrMsg.Name = "txtAAMTK2ErrMsg";
+            this.txtAAMTK2ErrMsg.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+            this.txtAAMTK2ErrMsg.Size = new System.Drawing.Size(86, 22);
+            this.txtAAMTK2ErrMsg.TabIndex = 123;
+            this.txtAAMTK2ErrMsg.Click += new System.EventHandler(this.txtbox_Click);
+            this.txtAAMTK2ErrMsg.KeyPress += new KeyPressEventHandler(txtbox_KeyPress);
+            //
+            // txtAAMTK3ErrMsg
+            //
+            this.txtAAMTK3ErrMsg.BackColor = System.Drawing.Color.White;
+            this.txtAAMTK3ErrMsg.Location = new System.Drawing.Point(266, 88);
+            this.txtAAMTK3ErrMsg.MaxLength = 32;
+            this.txtAAMTK3ErrMsg.Multiline = true;
+            this.txtAAMTK3ErrMsg.Name = "txtAAMTK3ErrMsg";
+            this.txtAAMTK3ErrMsg.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+            this.txtAAMTK3ErrMsg.Size = new System.Drawing.Size(86, 22);
+            this.txtAAMTK3ErrMsg.TabIndex = 124;
+            this.txtAAMTK3ErrMsg.Click += new System.EventHandler(this.txtbox_Click);
+            this.txtAAMTK3ErrMsg.KeyPress += new KeyPressEventHandler(txtbox_KeyPress);
+            //
+            // txtAAMTK1ErrMsg
+            //
+            this.txtAAMTK1ErrMsg.BackColor = System.Drawing.Color.White;
+            this.txtAAMTK1ErrMsg.Location = new System.Drawing.Point(80, 88);
+            this.txtAAMTK1ErrMsg.MaxLength = 32;
+            this.txtAAMTK1ErrMsg.Multiline = true;
+            this.txtAAMTK1ErrMsg.Name = "txtAAMTK1ErrMsg";
+            this.txtAAMTK1ErrMsg.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+            this.txtAAMTK1ErrMsg.Size = new System.Drawing.Size(86, 22);
+            this.txtAAMTK1ErrMsg.TabIndex = 122;
+            this.txtAAMTK1ErrMsg.Click += new System.EventHandler(this.txtbox_Click);
+            this.txtAAMTK1ErrMsg.KeyPress += new KeyPressEventHandler(txtbox_KeyPress);
+            //
+            // txtAAMTK2Suffix
+            //
+            this.txtAAMTK2Suffix.BackColor = System.Drawing.Color.White;
+            this.txtAAMTK2Suffix.Location = new System.Drawing.Point(174, 63);
+            this.txtAAMTK2Suffix.MaxLength = 32;
+            this.txtAAMTK2Suffix.Multiline = true;
+            this.txtAAMTK2Suffix.Name = "txtAAMTK2Suffix";
+            this.txtAAMTK2Suffix.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+            this.txtAAMTK2Suffix.Size = new System.Drawing.Size(86, 22);
+            this.txtAAMTK2Suffix.TabIndex = 120;
+            this.txtAAMTK2Suffix.Click += new System.EventHandler(this.txtbox_Click);
+            this.txtAAMTK2Suffix.KeyPress += new KeyPressEventHandler(txtbox_KeyPress);
+            //
+            // txtAAMTK3Suffix
+            //
+            this.txtAAMTK3Suffix.BackColor = System.Drawing.Color.White;
+            this.txtAAMTK3Suffix.Location = new System.Drawing.Point(266, 63);
+            this.txtAAMTK3Suffix.MaxLength = 32;
+            this.txtAAMTK3Suffix.Multiline = true;
+            this.txtAAMTK3Suffix.Name = "txtAAMTK3Suffix";
+            this.txtAAMTK3Suffix.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+            this.txtAAMTK3Suffix.Size = new System.Drawing.Size(86, 22);
+            this.txtAAMTK3Suffix.TabIndex = 121;
+            this.txtAAMTK3Suffix.Click += new System.EventHandler(this.txtbox_Click);
+            this.txtAAMTK3Suffix.KeyPress += new KeyPressEventHandler(txtbox_KeyPress);
+            //
+            // txtAAMTK1Suffix
+            //
+            this.txtAAMTK1Suffix.BackColor = System.Drawing.Color.White;
+            this.txtAAMTK1Suffix.Location = new System.Drawing.Point(80, 63);
+            this.txtAAMTK1Suffix.MaxLength = 32;
+            this.txtAAMTK1Suffix.Multiline = true;
+            this.txtAAMTK1Suffix.Name = "txtAAMTK1Suffix";
+            this.txtAAMTK1Suffix.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+            this.txtAAMTK1Suffix.Size = new System.Drawing.Size(86, 22);
+            this.txtAAMTK1Suffix.TabIndex = 119;
+            this.txtAAMTK1Suffix.Click += new System.EventHandler(this.txtbox_Click);
+            this.txtAAMTK1Suffix.KeyPress += new KeyPressEventHandler(txtbox_KeyPress);
+            //
+            // txtAAMTK2Prefix
+            //
+            this.txtAAMTK2Prefix.BackColor = System.Drawing.Color.White;
+            this.txtAAMTK2Prefix.Location = new System.Drawing.Point(174, 38);
+            this.txtAAMTK2Prefix.MaxLength = 32;
+            this.txtAAMTK2Prefix.Multiline = true;
+            this.txtAAMTK2Prefix.Name = "txtAAMTK2Prefix";
+            this.txtAAMTK2Prefix.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+            this.txtAAMTK2Prefix.Size = new System.Drawing.Size(86, 22);
+            this.txtAAMTK2Prefix.TabIndex = 113;
+            this.txtAAMTK2Prefix.Click += new System.EventHandler(this.txtbox_Click);
+            this.txtAAMTK2Prefix.KeyPress += new KeyPressEventHandler(txtbox_KeyPress);
+            //
+            // txtAAMTK3Prefix
+            //
+            this.txtAAMTK3Prefix.BackColor = System.Drawing.Color.White;
+            this.txtAAMTK3Prefix.Location = new System.Drawing.Point(266, 38);
+            this.txtAAMTK3Prefix.MaxLength = 32;
+            this.txtAAMTK3Prefix.Multiline = true;
+            this.txtAAMTK3Prefix.Name = "txtAAMTK3Prefix";
+            this.txtAAMTK3Prefix.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+            this.txtAAMTK3Prefix.Size = new System.Drawing.Size(86, 22);
+            this.txtAAMTK3Prefix.TabIndex = 118;
+            this.txtAAMTK3Prefix.Click += new System.EventHandler(this.txtbox_Click);
+            this.txtAAMTK3Prefix.KeyPress += new KeyPressEventHandler(txtbox_KeyPress);
+            //
+            // label21
+            //
+            this.label21.AutoSize = true;
+            this.label21.Location = new System.Drawing.Point(92, 20);
+            this.label21.Name = "label21";
+            this.label21.Size = new System.Drawing.Size(41, 12);
+            this.label21.TabIndex = 98;
+            this.label21.Text = "Track 1";
+            //
+            // label22
+            //
+            this.label22.AutoSize = true;
+            this.label22.Location = new System.Drawing.Point(190, 20);
+            this.label22.Name = "label22";
+            this.label22.Size = new System.Drawing.Size(41, 12);
+            this.label22.TabIndex = 99;
+            this.label22.Text = "Track 2";
+            //
+            // labAamvErrMsg
+            //
+            this.labAamvErrMsg.AutoSize = true;
+            this.labAamvErrMsg.Location = new System.Drawing.Point(7, 95);
+            this.labAamvErrMsg.Name = "labAamvErrMsg";
+            this.labAamvErrMsg.Size = new System.Drawing.Size(72, 12);
+            this.labAamvErrMsg.TabIndex = 100;
+            this.labAamvErrMsg.Text = "Error Message";
+            //
+            // txtAAMTK3ES
+            //
+            this.txtAAMTK3ES.BackColor = System.Drawing.Color.White;
+            this.txtAAMTK3ES.Location = new System.Drawing.Point(268, 139);
+            this.txtAAMTK3ES.MaxLength = 1;
+            this.txtAAMTK3ES.Name = "txtAAMTK3ES";
+            this.txtAAMTK3ES.Size = new System.Drawing.Size(86, 22);
+            this.txtAAMTK3ES.TabIndex = 117;
+            this.txtAAMTK3ES.Text = "?";
+            this.txtAAMTK3ES.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.txtAAMTK3ES.KeyPress += new KeyPressEventHandler(txtbox_KeyPress);
+            //
+            // label24
+            //
+            this.label24.AutoSize = true;
+            this.label24.Location = new System.Drawing.Point(8, 118);
+            this.label24.Name = "label24";
+            this.label24.Size = new System.Drawing.Size(66, 12);
+            this.label24.TabIndex = 101;
+            this.label24.Text = "Start Sentinel";
+            //
+            // txtAAMTK3SS
+            //
+            this.txtAAMTK3SS.BackColor = System.Drawing.Color.White;
+            this.txtAAMTK3SS.Location = new System.Drawing.Point(268, 115);
+            this.txtAAMTK3SS.MaxLength = 1;
+            this.txtAAMTK3SS.Name = "txtAAMTK3SS";
+            this.txtAAMTK3SS.Size = new System.Drawing.Size(86, 22);
+            this.txtAAMTK3SS.TabIndex = 116;
+            this.txtAAMTK3SS.Text = "%";
+            this.txtAAMTK3SS.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.txtAAMTK3SS.KeyPress += new KeyPressEventHandler(txtbox_KeyPress);
+            //
+            // txtAAMTK1SS
+            //
+            this.txtAAMTK1SS.BackColor = System.Drawing.Color.White;
+            this.txtAAMTK1SS.Location = new System.Drawing.Point(81, 114);
+            this.txtAAMTK1SS.MaxLength = 1;
+            this.txtAAMTK1SS.Name = "txtAAMTK1SS";
+            this.txtAAMTK1SS.Size = new System.Drawing.Size(86, 22);
+            this.txtAAMTK1SS.TabIndex = 102;
+            this.txtAAMTK1SS.Text = "%";
+            this.txtAAMTK1SS.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.txtAAMTK1SS.KeyPress += new KeyPressEventHandler(txtbox_KeyPress);
+            //
+            // txtAAMTK1ES
+            //
+            this.txtAAMTK1ES.BackColor = System.Drawing.Color.White;
+            this.txtAAMTK1ES.Location = new System.Drawing.Point(81, 139);
+            this.txtAAMTK1ES.MaxLength = 1;
+            this.txtAAMTK1ES.Name = "txtAAMTK1ES";
+            this.txtAAMTK1ES.Size = new System.Drawing.Size(86, 22);
+            this.txtAAMTK1ES.TabIndex = 103;
+            this.txtAAMTK1ES.Text = "?";
+            this.txtAAMTK1ES.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.txtAAMTK1ES.KeyPress += new KeyPressEventHandler(txtbox_KeyPress);
+            //
+            // label25
+            //
+            this.label25.AutoSize = true;
+            this.label25.Location = new System.Drawing.Point(10, 142);
+            this.label25.Name = "label25";
+            this.label25.Size = new System.Drawing.Size(64, 12);
+            this.label25.TabIndex = 104;
+            this.label25.Text = "End Sentinel";
+            //
+            // txtAAMTK2ES
+            //
+            this.txtAAMTK2ES.BackColor = System.Drawing.Color.White;
+            this.txtAAMTK2ES.Location = new System.Drawing.Point(176, 139);
+            this.txtAAMTK2ES.MaxLength = 1;
+            this.txtAAMTK2ES.Name = "txtAAMTK2ES";
+            this.txtAAMTK2ES.Size = new System.Drawing.Size(86, 22);
+            this.txtAAMTK2ES.TabIndex = 112;
+            this.txtAAMTK2ES.Text = "?";
+            this.txtAAMTK2ES.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.txtAAMTK2ES.KeyPress += new KeyPressEventHandler(txtbox_KeyPress);
+            //
+            // txtAAMTK2SS
+            //
+            this.txtAAMTK2SS.BackColor = System.Drawing.Color.White;
+            this.txtAAMTK2SS.Location = new System.Drawing.Point(176, 114);
+            this.txtAAMTK2SS.MaxLength = 1;
+            this.txtAAMTK2SS.Name = "txtAAMTK2SS";
+            this.txtAAMTK2SS.Size = new System.Drawing.Size(86, 22);
+            this.txtAAMTK2SS.TabIndex = 111;
+            this.txtAAMTK2SS.Text = ";";
+            this.txtAAMTK2SS.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.txtAAMTK2SS.KeyPress += new KeyPressEventHandler(txtbox_KeyPress);
+            //
+            // labAamvSuffix
+            //
+            this.labAamvSuffix.AutoSize = true;
+            this.labAamvSuffix.Location = new System.Drawing.Point(36, 74);
+            this.labAamvSuffix.Name = "labAamvSuffix";
+            this.labAamvSuffix.Size = new System.Drawing.Size(34, 12);
+            this.labAamvSuffix.TabIndex = 110;
+            this.labAamvSuffix.Text = "Suffix";
+            //
+            // txtAAMTK1Prefix
+            //
+            this.txtAAMTK1Prefix.BackColor = System.Drawing.Color.White;
+            this.txtAAMTK1Prefix.Location = new System.Drawing.Point(80, 38);
+            this.txtAAMTK1Prefix.MaxLength = 32;
+            this.txtAAMTK1Prefix.Multiline = true;
+            this.txtAAMTK1Prefix.Name = "txtAAMTK1Prefix";
+            this.txtAAMTK1Prefix.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+            this.txtAAMTK1Prefix.Size = new System.Drawing.Size(86, 22);
+            this.txtAAMTK1Prefix.TabIndex = 105;
+            this.txtAAMTK1Prefix.Click += new System.EventHandler(this.txtbox_Click);
+            this.txtAAMTK1Prefix.KeyPress += new KeyPressEventHandler(txtbox_KeyPress);
+            //
+            // labAamvPrefix
+            //
+            this.labAamvPrefix.AutoSize = true;
+            this.labAamvPrefix.Location = new System.Drawing.Point(37, 41);
+            this.labAamvPrefix.Name = "labAamvPrefix";
+            this.labAamvPrefix.Size = new System.Drawing.Size(33, 12);
+            this.labAamvPrefix.TabIndex = 109;
+            this.labAamvPrefix.Text = "Prefix";
+            //
+            // label28
+            //
+            this.label28.AutoSize = true;
+            this.label28.Location = new System.Drawing.Point(280, 20);
+            this.label28.Name = "label28";
+            this.label28.Size = new System.Drawing.Size(41, 12);
+            this.label28.TabIndex = 108;
+            this.label28.Text = "Track 3";
+            //
+            // gbISO
+            //
+            this.gbISO.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(192)), ((System.Byte)(192)));
+            this.gbISO.Controls.Add(this.nudISOTK3SC);
+            this.gbISO.Controls.Add(this.nudISOTK2SC);
+            this.gbISO.Controls.Add(this.nudISOTK1SC);
+            this.gbISO.Controls.Add(this.nudISOTK3Len);
+            this.gbISO.Controls.Add(this.nudISOTK2Len);
+            this.gbISO.Controls.Add(this.nudISOTK1Len);
+            this.gbISO.Controls.Add(this.label40);
+            this.gbISO.Controls.Add(this.label46);
+            this.gbISO.Controls.Add(this.txtISOTK2ErrMsg);
+            this.gbISO.Controls.Add(this.txtISOTK3ErrMsg);
+            this.gbISO.Controls.Add(this.txtISOTK1ErrMsg);
+            this.gbISO.Controls.Add(this.txtISOTK2Suffix);
+            this.gbISO.Controls.Add(this.txtISOTK3Suffix);
+            this.gbISO.Controls.Add(this.txtISOTK1Suffix);
+            this.gbISO.Controls.Add(this.txtISOTK2Prefix);
+            this.gbISO.Controls.Add(this.txtISOTK3Prefix);
+            this.gbISO.Controls.Add(this.label12);
+            this.gbISO.Controls.Add(this.label13);
+            this.gbISO.Controls.Add(this.labIsoErrMsg);
+            this.gbISO.Controls.Add(this.txtISOTK3ES);
+            this.gbISO.Controls.Add(this.label16);
+            this.gbISO.Controls.Add(this.txtISOTK3SS);
+            this.gbISO.Controls.Add(this.txtISOTK1SS);
+            this.gbISO.Controls.Add(this.txtISOTK1ES);
+            this.gbISO.Controls.Add(this.label17);
+            this.gbISO.Controls.Add(this.txtISOTK2ES);
+            this.gbISO.Controls.Add(this.txtISOTK2SS);
+            this.gbISO.Controls.Add(this.labIsoSuffix);
+            this.gbISO.Controls.Add(this.txtISOTK1Prefix);
+            this.gbISO.Controls.Add(this.labIsoPrefix);
+            this.gbISO.Controls.Add(this.label20);
+            this.gbISO.Location = new System.Drawing.Point(270, 5);
+            this.gbISO.Name = "gbISO";
+            this.gbISO.Size = new System.Drawing.Size(362, 221);
+            this.gbISO.TabIndex = 129;
+            this.gbISO.TabStop = false;
+            this.gbISO.Text = "ISO";
+            //
+            // nudISOTK3SC
+            //
+            this.nudISOTK3SC.Location = new System.Drawing.Point(266, 160);
+            this.nudISOTK3SC.Maximum = new decimal(new int[] {
+            104,
+            0,
+            0,
+            0});
+            this.nudISOTK3SC.Minimum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudISOTK3SC.Name = "nudISOTK3SC";
+            this.nudISOTK3SC.Size = new System.Drawing.Size(86, 22);
+            this.nudISOTK3SC.TabIndex = 164;
+            this.nudISOTK3SC.Value = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudISOTK3SC.KeyPress += new KeyPressEventHandler(txtbox_KeyPress);
+            //
+            // nudISOTK2SC
+            //
+            this.nudISOTK2SC.Location = new System.Drawing.Point(173, 161);
+            this.nudISOTK2SC.Maximum = new decimal(new int[] {
+            37,
+            0,
+            0,
+            0});
+            this.nudISOTK2SC.Minimum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudISOTK2SC.Name = "nudISOTK2SC";
+            this.nudISOTK2SC.Size = new System.Drawing.Size(87, 22);
+            this.nudISOTK2SC.TabIndex = 163;
+            this.nudISOTK2SC.Value = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudISOTK2SC.KeyPress += new KeyPressEventHandler(txtbox_KeyPress);
+            //
+            // nudISOTK1SC
+            //
+            this.nudISOTK1SC.Location = new System.Drawing.Point(80, 160);
+            this.nudISOTK1SC.Maximum = new decimal(new int[] {
+            76,
+            0,
+            0,
+            0});
+            this.nudISOTK1SC.Minimum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudISOTK1SC.Name = "nudISOTK1SC";
+            this.nudISOTK1SC.Size = new System.Drawing.Size(88, 22);
+            this.nudISOTK1SC.TabIndex = 162;
+            this.nudISOTK1SC.Value = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudISOTK1SC.KeyPress += new KeyPressEventHandler(txtbox_KeyPress);
+            //
+            // nudISOTK3Len
+            //
+            this.nudISOTK3Len.Location = new System.Drawing.Point(266, 185);
+            this.nudISOTK3Len.Maximum = new decimal(new int[] {
+            104,
+            0,
+            0,
+            0});
+            this.nudISOTK3Len.Minimum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudISOTK3Len.Name = "nudISOTK3Len";
+            this.nudISOTK3Len.Size = new System.Drawing.Size(83, 22);
+            this.nudISOTK3Len.TabIndex = 158;
+            this.nudISOTK3Len.Value = new decimal(new int[] {
+            104,
+            0,
+            0,
+            0});
+            this.nudISOTK3Len.KeyPress += new KeyPressEventHandler(txtbox_KeyPress);
+            //
+            // nudISOTK2Len
+            //
+            this.nudISOTK2Len.Location = new System.Drawing.Point(175, 185);
+            this.nudISOTK2Len.Maximum = new decimal(new int[] {
+            37,
+            0,
+            0,
+            0});
+            this.nudISOTK2Len.Minimum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudISOTK2Len.Name = "nudISOTK2Len";
+            this.nudISOTK2Len.Size = new System.Drawing.Size(83, 22);
+            this.nudISOTK2Len.TabIndex = 156;
+            this.nudISOTK2Len.Value = new decimal(new int[] {
+            37,
+            0,
+            0,
+            0});
+            this.nudISOTK2Len.KeyPress += new KeyPressEventHandler(txtbox_KeyPress);
+            //
+            // nudISOTK1Len
+            //
+            this.nudISOTK1Len.Location = new System.Drawing.Point(80, 184);
+            this.nudISOTK1Len.Maximum = new decimal(new int[] {
+            76,
+            0,
+            0,
+            0});
+            this.nudISOTK1Len.Minimum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nudISOTK1Len.Name = "nudISOTK1Len";
+            this.nudISOTK1Len.Size = new System.Drawing.Size(89, 22);
+            this.nudISOTK1Len.TabIndex = 155;
+            this.nudISOTK1Len.Value = new decimal(new int[] {
+            76,
+            0,
+            0,
+            0});
+            this.nudISOTK1Len.KeyPress += new KeyPressEventHandler(txtbox_KeyPress);
+            //
+            // label40
+            //
+            this.label40.AutoSize = true;
+            this.label40.Location = new System.Drawing.Point(14, 162);
+            this.label40.Name = "label40";
+            this.label40.Size = new System.Drawing.Size(63, 12);
+            this.label40.TabIndex = 151;
+            this.label40.Text = "ExtractForm";
+            //
+            // label46
+            //
+            this.label46.AutoSize = true;
+            this.label46.Location = new System.Drawing.Point(35, 185);
+            this.label46.Name = "label46";
+            this.label46.Size = new System.Drawing.Size(38, 12);
+            this.label46.TabIndex = 152;
+            this.label46.Text = "Length";
+            //
+            // txtISOTK2ErrMsg
+            //
+            this.txtISOTK2ErrMsg.BackColor = System.Drawing.Color.White;
+            this.txtISOTK2ErrMsg.Location = new System.Drawing.Point(173, 82);
+            this.txtISOTK2ErrMsg.MaxLength = 32;
+            this.txtISOTK2ErrMsg.Multiline = true;
+            this.txtISOTK2ErrMsg.Name = "txtISOTK2ErrMsg";
+            this.txtISOTK2ErrMsg.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+            this.txtISOTK2ErrMsg.Size = new System.Drawing.Size(86, 22);
+            this.txtISOTK2ErrMsg.TabIndex = 123;
+            this.txtISOTK2ErrMsg.Click += new System.EventHandler(this.txtbox_Click);
+            this.txtISOTK2ErrMsg.KeyPress += new KeyPressEventHandler(txtbox_KeyPress);
+            //
+            // txtISOTK3ErrMsg
+            //
+            this.txtISOTK3ErrMsg.BackColor = System.Drawing.Color.White;
+            this.txtISOTK3ErrMsg.Location = new System.Drawing.Point(265, 82);
+            this.txtISOTK3ErrMsg.MaxLength = 32;
+            this.txtISOTK3ErrMsg.Multiline = true;
+            this.txtISOTK3ErrMsg.Name = "txtISOTK3ErrMsg";
+            this.txtISOTK3ErrMsg.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+            this.txtISOTK3ErrMsg.Size = new System.Drawing.Size(86, 22);
+            this.txtISOTK3ErrMsg.TabIndex = 124;
+            this.txtISOTK3ErrMsg.Click += new System.EventHandler(this.txtbox_Click);
+            this.txtISOTK3ErrMsg.KeyPress += new KeyPressEventHandler(txtbox_KeyPress);
+            //
+            // txtISOTK1ErrMsg
+            //
+            this.txtISOTK1ErrMsg.BackColor = System.Drawing.Color.White;
+            this.txtISOTK1ErrMsg.Location = new System.Drawing.Point(79, 82);
+            this.txtISOTK1ErrMsg.MaxLength = 32;
+            this.txtISOTK1ErrMsg.Multiline = true;
+            this.txtISOTK1ErrMsg.Name = "txtISOTK1ErrMsg";
+            this.txtISOTK1ErrMsg.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+            this.txtISOTK1ErrMsg.Size = new System.Drawing.Size(86, 22);
+            this.txtISOTK1ErrMsg.TabIndex = 122;
+            this.txtISOTK1ErrMsg.Click += new System.EventHandler(this.txtbox_Click);
+            this.txtISOTK1ErrMsg.KeyPress += new KeyPressEventHandler(txtbox_KeyPress);
+            //
+            // txtISOTK2Suffix
+            //
+            this.txtISOTK2Suffix.BackColor = System.Drawing.Color.White;
+            this.txtISOTK2Suffix.Location = new System.Drawing.Point(173, 57);
+            this.txtISOTK2Suffix.MaxLength = 32;
+            this.txtISOTK2Suffix.Multiline = true;
+            this.txtISOTK2Suffix.Name = "txtISOTK2Suffix";
+            this.txtISOTK2Suffix.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+            this.txtISOTK2Suffix.Size = new System.Drawing.Size(86, 22);
+            this.txtISOTK2Suffix.TabIndex = 120;
+            this.txtISOTK2Suffix.Click += new System.EventHandler(this.txtbox_Click);
+            this.txtISOTK2Suffix.KeyPress += new KeyPressEventHandler(txtbox_KeyPress);
+            //
+            // txtISOTK3Suffix
+            //
+            this.txtISOTK3Suffix.BackColor = System.Drawing.Color.White;
+            this.txtISOTK3Suffix.Location = new System.Drawing.Point(265, 57);
+            this.txtISOTK3Suffix.MaxLength = 32;
+            this.txtISOTK3Suffix.Multiline = true;
+            this.txtISOTK3Suffix.Name = "txtISOTK3Suffix";
+            this.txtISOTK3Suffix.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+            this.txtISOTK3Suffix.Size = new System.Drawing.Size(86, 22);
+            this.txtISOTK3Suffix.TabIndex = 121;
+            this.txtISOTK3Suffix.Click += new System.EventHandler(this.txtbox_Click);
+            this.txtISOTK3Suffix.KeyPress += new KeyPressEventHandler(txtbox_KeyPress);
+            //
+            // txtISOTK1Suffix
+            //
+            this.txtISOTK1Suffix.BackColor = System.Drawing.Color.White;
+            this.txtISOTK1Suffix.Location = new System.Drawing.Point(79, 57);
+            this.txtISOTK1Suffix.MaxLength = 32;
+            this.txtISOTK1Suffix.Multiline = true;
+            this.txtISOTK1Suffix.Name = "txtISOTK1Suffix";
+            this.txtISOTK1Suffix.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+            this.txtISOTK1Suffix.Size = new System.Drawing.Size(86, 22);
+            this.txtISOTK1Suffix.TabIndex = 119;
+            this.txtISOTK1Suffix.Click += new System.EventHandler(this.txtbox_Click);
+            this.txtISOTK1Suffix.KeyPress += new KeyPressEventHandler(txtbox_KeyPress);
+            //
+            // txtISOTK2Prefix
+            //
+            this.txtISOTK2Prefix.BackColor = System.Drawing.Color.White;
+            this.txtISOTK2Prefix.Location = new System.Drawing.Point(173, 32);
+            this.txtISOTK2Prefix.MaxLength = 32;
+            this.txtISOTK2Prefix.Multiline = true;
+            this.txtISOTK2Prefix.Name = "txtISOTK2Prefix";
+            this.txtISOTK2Prefix.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+            this.txtISOTK2Prefix.Size = new System.Drawing.Size(86, 22);
+            this.txtISOTK2Prefix.TabIndex = 113;
+            this.txtISOTK2Prefix.Click += new System.EventHandler(this.txtbox_Click);
+            this.txtISOTK2Prefix.KeyPress += new KeyPressEventHandler(txtbox_KeyPress);
+            //
+            // txtISOTK3Prefix
+            //
+            this.txtISOTK3Prefix.BackColor = System.Drawing.Color.White;
+            this.txtISOTK3Prefix.Location = new System.Drawing.Point(265, 32);
+            this.txtISOTK3Prefix.MaxLength = 32;
+            this.txtISOTK3Prefix.Multiline = true;
+            this.txtISOTK3Prefix.Name = "txtISOTK3Prefix";
+            this.txtISOTK3Prefix.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+            this.txtISOTK3Prefix.Size = new System.Drawing.Size(86, 22);
+            this.txtISOTK3Prefix.TabIndex = 118;
+            this.txtISOTK3Prefix.Click += new System.EventHandler(this.txtbox_Click);
+            this.txtISOTK3Prefix.KeyPress += new KeyPressEventHandler(txtbox_KeyPress);
+            //
+            // label12
+            //
+            this.label12.AutoSize = true;
+            this.label12.Location = new System.Drawing.Point(91, 14);
+            this.label12.Name = "label12";
+            this.label12.Size = new System.Drawing.Size(41, 12);
+            this.label12.TabIndex = 98;
+            this.label12.Text = "Track 1";
+            //
+            // label13
+            //
+            this.label13.AutoSize = true;
+            this.label13.Location = new System.Drawing.Point(189, 14);
+            this.label13.Name = "label13";
+            this.label13.Size = new System.Drawing.Size(41, 12);
+            this.label13.TabIndex = 99;
+            this.label13.Text = "Track 2";
+            //
+            // labIsoErrMsg
+            //
+            this.labIsoErrMsg.AutoSize = true;
+            this.labIsoErrMsg.Location = new System.Drawing.Point(6, 89);
+            this.labIsoErrMsg.Name = "labIsoErrMsg";
+            this.labIsoErrMsg.Size = new System.Drawing.Size(72, 12);
+            this.labIsoErrMsg.TabIndex = 100;
+            this.labIsoErrMsg.Text = "Error Message";
+            //
+            // txtISOTK3ES
+            //
+            this.txtISOTK3ES.BackColor = System.Drawing.Color.White;
+            this.txtISOTK3ES.Location = new System.Drawing.Point(266, 133);
+            this.txtISOTK3ES.MaxLength = 1;
+            this.txtISOTK3ES.Name = "txtISOTK3ES";
+            this.txtISOTK3ES.Size = new System.Drawing.Size(86, 22);
+            this.txtISOTK3ES.TabIndex = 117;
+            this.txtISOTK3ES.Text = "?";
+            this.txtISOTK3ES.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.txtISOTK3ES.KeyPress += new KeyPressEventHandler(txtbox_KeyPress);
+            //
+            // label16
+            //
+            this.label16.AutoSize = true;
+            this.label16.Location = new System.Drawing.Point(5, 112);
+            this.label16.Name = "label16";
+            this.label16.Size = new System.Drawing.Size(66, 12);
+            this.label16.TabIndex = 101;
+            this.label16.Text = "Start Sentinel";
+            //
+            // txtISOTK3SS
+            //
+            this.txtISOTK3SS.BackColor = System.Drawing.Color.White;
+            this.txtISOTK3SS.Location = new System.Drawing.Point(266, 109);
+            this.txtISOTK3SS.MaxLength = 1;
+            this.txtISOTK3SS.Name = "txtISOTK3SS";
+            this.txtISOTK3SS.Size = new System.Drawing.Size(86, 22);
+            this.txtISOTK3SS.TabIndex = 116;
+            this.txtISOTK3SS.Text = "+";
+            this.txtISOTK3SS.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.txtISOTK3SS.KeyPress += new KeyPressEventHandler(txtbox_KeyPress);
+            //
+            // txtISOTK1SS
+            //
+            this.txtISOTK1SS.BackColor = System.Drawing.Color.White;
+            this.txtISOTK1SS.Location = new System.Drawing.Point(80, 108);
+            this.txtISOTK1SS.MaxLength = 1;
+            this.txtISOTK1SS.Name = "txtISOTK1SS";
+            this.txtISOTK1SS.Size = new System.Drawing.Size(86, 22);
+            this.txtISOTK1SS.TabIndex = 102;
+            this.txtISOTK1SS.Text = "%";
+            this.txtISOTK1SS.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.txtISOTK1SS.KeyPress += new KeyPressEventHandler(txtbox_KeyPress);
+            //
+            // txtISOTK1ES
+            //
+            this.txtISOTK1ES.BackColor = System.Drawing.Color.White;
+            this.txtISOTK1ES.Location = new System.Drawing.Point(80, 133);
+            this.txtISOTK1ES.MaxLength = 1;
+            this.txtISOTK1ES.Name = "txtISOTK1ES";
+            this.txtISOTK1ES.Size = new System.Drawing.Size(86, 22);
+            this.txtISOTK1ES.TabIndex = 103;
+            this.txtISOTK1ES.Text = "?";
+            this.txtISOTK1ES.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.txtISOTK1ES.KeyPress += new KeyPressEventHandler(txtbox_KeyPress);
+            //
+            // label17
+            //
+            this.label17.AutoSize = true;
+            this.label17.Location = new System.Drawing.Point(8, 136);
+            this.label17.Name = "label17";
+            this.label17.Size = new System.Drawing.Size(64, 12);
+            this.label17.TabIndex = 104;
+            this.label17.Text = "End Sentinel";
+            //
+            // txtISOTK2ES
+            //
+            this.txtISOTK2ES.BackColor = System.Drawing.Color.White;
+            this.txtISOTK2ES.Location = new System.Drawing.Point(174, 133);
+            this.txtISOTK2ES.MaxLength = 1;
+            this.txtISOTK2ES.Name = "txtISOTK2ES";
+            this.txtISOTK2ES.Size = new System.Drawing.Size(86, 22);
+            this.txtISOTK2ES.TabIndex = 112;
+            this.txtISOTK2ES.Text = "?";
+            this.txtISOTK2ES.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.txtISOTK2ES.KeyPress += new KeyPressEventHandler(txtbox_KeyPress);
+            //
+            // txtISOTK2SS
+            //
+            this.txtISOTK2SS.BackColor = System.Drawing.Color.White;
+            this.txtISOTK2SS.Location = new System.Drawing.Point(174, 108);
+            this.txtISOTK2SS.MaxLength = 1;
+            this.txtISOTK2SS.Name = "txtISOTK2SS";
+            this.txtISOTK2SS.Size = new System.Drawing.Size(86, 22);
+            this.txtISOTK2SS.TabIndex = 111;
+            this.txtISOTK2SS.Text = ";";
+            this.txtISOTK2SS.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.txtISOTK2SS.KeyPress += new KeyPressEventHandler(txtbox_KeyPress);
+            //
+            // labIsoSuffix
+            //
+            this.labIsoSuffix.AutoSize = true;
+            this.labIsoSuffix.Location = new System.Drawing.Point(36, 64);
+            this.labIsoSuffix.Name = "labIsoSuffix";
+            this.labIsoSuffix.Size = new System.Drawing.Size(34, 12);
+            this.labIsoSuffix.TabIndex = 110;
+            this.labIsoSuffix.Text = "Suffix";
+            //
+            // txtISOTK1Prefix
+            //
+            this.txtISOTK1Prefix.BackColor = System.Drawing.Color.White;
+            this.txtISOTK1Prefix.Location = new System.Drawing.Point(79, 32);
+            this.txtISOTK1Prefix.MaxLength = 32;
+            this.txtISOTK1Prefix.Multiline = true;
+            this.txtISOTK1Prefix.Name = "txtISOTK1Prefix";
+            this.txtISOTK1Prefix.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+            this.txtISOTK1Prefix.Size = new System.Drawing.Size(86, 22);
+            this.txtISOTK1Prefix.TabIndex = 105;
+            this.txtISOTK1Prefix.Click += new System.EventHandler(this.txtbox_Click);
+        }
+    }
+}
