@@ -12,6 +12,23 @@ namespace USBMSR_Utility
         private string m_baseDir = string.Empty;
         private bool m_initialUsbConnect = true;
 
+        // Vendor and product IDs as hex strings; the product ID tells the reader's mode.
+        private const string VENDER_ID = "1234";
+        private const string KB_MODE = "A001";
+        private const string HID_MODE = "A002";
+        // The prefix, suffix and error strings, which Restore reads first.
+        private const int FIX_NUM = 31;
+        // The settings that Update writes and Restore reads: FIX_NUM strings and 40 output-mode values.
+        private const int TOTAL_FIX_CONFIG_NUM = 71;
+        private const string USBMSR_TITLE = "HIDMSR-20 Utility";
+
+        private CSpecifiedHidMSR ohidMsr = null;
+        // The config textbox last clicked, which the keyboard panels write back into.
+        private TextBox m_txtbox = null;
+        // The recent-file menu slot that the next opened or saved file takes.
+        private int m_iHistoryIdx = 0;
+        private bool m_blDeviceRemove = false;
+
 
         /// <summary>
         /// The port is first opened with the KB_MODE product ID, so switchModeUI starts in

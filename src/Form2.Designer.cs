@@ -5,8 +5,8 @@ using System.Windows.Forms;
 //
 // External Library
 //
-using HIDMSR;   // USB MSR
-using MSRLib;    // MSR
+using CUSBLib;   // USB MSR
+using CMSRLib;    // MSR
 //
 
 
@@ -14,6 +14,615 @@ namespace USBMSR_Utility
 {
     public partial class Form2 : System.Windows.Forms.Form
     {
+        private void InitializeComponent()
+        {
+            InitializeComponentPart1();
+            InitializeComponentPart2();
+            InitializeComponentPart3();
+            InitializeComponentPart4();
+            InitializeComponentPart5();
+        }
+
+        /// <summary>
+        /// Adds one key button per keyboard entry, named sPrefix plus the entry's index, in the rows
+        /// that CKeyboard's constructor groups the keys in.
+        /// </summary>
+        private void AddKeyButtons(System.Windows.Forms.Panel plKeys, CKeyboard oKb, int iKeyNum, string sPrefix, System.EventHandler ehClick)
+        {
+            int[] arriRowStart = { 0, 13, 27, 41, 54, 66, 74, 87, 104, 121 };
+            int iRow = 0;
+            int iCol = 0;
+            System.Windows.Forms.Button btnKey = null;
+
+            for (int i = 0; i < iKeyNum; i++)
+            {
+                if (iRow + 1 < arriRowStart.Length && i == arriRowStart[iRow + 1])
+                {
+                    iRow++;
+                    iCol = 0;
+                }
+                btnKey = new System.Windows.Forms.Button();
+                btnKey.Location = new System.Drawing.Point(10 + iCol * 52, 45 + iRow * 30);
+                btnKey.Name = sPrefix + i.ToString();
+                btnKey.Size = new System.Drawing.Size(50, 26);
+                btnKey.Text = oKb.KeyData(i);
+                btnKey.UseVisualStyleBackColor = true;
+                btnKey.Click += ehClick;
+                plKeys.Controls.Add(btnKey);
+                iCol++;
+            }
+        }
+
+        private void InitializeComponentPart1()
+        {
+            this.toolStrip1 = new System.Windows.Forms.ToolStrip();
+            this.tlbtnConnect = new System.Windows.Forms.ToolStripButton();
+            this.tlmenuFile = new System.Windows.Forms.ToolStripDropDownButton();
+            this.aboutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.tlitemExit = new System.Windows.Forms.ToolStripMenuItem();
+            this.tlitemOpenAs = new System.Windows.Forms.ToolStripMenuItem();
+            this.tlitemSaveAs = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItem4 = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItem5 = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItem6 = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItem7 = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItem8 = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItem9 = new System.Windows.Forms.ToolStripMenuItem();
+            this.statusStrip1 = new System.Windows.Forms.StatusStrip();
+            this.stlabFV = new System.Windows.Forms.ToolStripStatusLabel();
+            this.stlabID = new System.Windows.Forms.ToolStripStatusLabel();
+            this.stlabMsg = new System.Windows.Forms.ToolStripStatusLabel();
+            this.tlPrgBar = new System.Windows.Forms.ToolStripProgressBar();
+            this.plConfig = new System.Windows.Forms.Panel();
+            this.plHidModeDemo = new System.Windows.Forms.Panel();
+            this.plJpKeyboard = new System.Windows.Forms.Panel();
+            this.plkeyboard = new System.Windows.Forms.Panel();
+            this.gbAAMVA = new System.Windows.Forms.GroupBox();
+            this.gbGeneral = new System.Windows.Forms.GroupBox();
+            this.gbIButton = new System.Windows.Forms.GroupBox();
+            this.gbISO = new System.Windows.Forms.GroupBox();
+            this.gbJIS2 = new System.Windows.Forms.GroupBox();
+            this.gbMSR = new System.Windows.Forms.GroupBox();
+            this.gpBeep = new System.Windows.Forms.GroupBox();
+            this.gpMode = new System.Windows.Forms.GroupBox();
+            this.gpPower = new System.Windows.Forms.GroupBox();
+            this.groupBox2 = new System.Windows.Forms.GroupBox();
+            this.groupBox3 = new System.Windows.Forms.GroupBox();
+            this.groupBox4 = new System.Windows.Forms.GroupBox();
+            this.rdbBpOFF = new System.Windows.Forms.RadioButton();
+            this.rdbBpON = new System.Windows.Forms.RadioButton();
+            this.rdbHID = new System.Windows.Forms.RadioButton();
+            this.rdbKB = new System.Windows.Forms.RadioButton();
+            this.rdbPwOFF = new System.Windows.Forms.RadioButton();
+            this.rdbPwON = new System.Windows.Forms.RadioButton();
+            this.btnBackConfig = new System.Windows.Forms.Button();
+            this.btnGetMSR = new System.Windows.Forms.Button();
+            this.btnJPCancel = new System.Windows.Forms.Button();
+            this.btnJPKbdClear = new System.Windows.Forms.Button();
+            this.btnJpOK = new System.Windows.Forms.Button();
+            this.btnKbCancel = new System.Windows.Forms.Button();
+            this.btnKbdClear = new System.Windows.Forms.Button();
+            this.btnKbOK = new System.Windows.Forms.Button();
+            this.btnKeyboard = new System.Windows.Forms.Button();
+            this.btnRestore = new System.Windows.Forms.Button();
+            this.btnSetMSR = new System.Windows.Forms.Button();
+            this.btnUpdate = new System.Windows.Forms.Button();
+            this.butDemo = new System.Windows.Forms.Button();
+            this.txtAAMTK1ES = new System.Windows.Forms.TextBox();
+            this.txtAAMTK1ErrMsg = new System.Windows.Forms.TextBox();
+            this.txtAAMTK1Prefix = new System.Windows.Forms.TextBox();
+            this.txtAAMTK1SS = new System.Windows.Forms.TextBox();
+            this.txtAAMTK1Suffix = new System.Windows.Forms.TextBox();
+            this.txtAAMTK2ES = new System.Windows.Forms.TextBox();
+            this.txtAAMTK2ErrMsg = new System.Windows.Forms.TextBox();
+            this.txtAAMTK2Prefix = new System.Windows.Forms.TextBox();
+            this.txtAAMTK2SS = new System.Windows.Forms.TextBox();
+            this.txtAAMTK2Suffix = new System.Windows.Forms.TextBox();
+            this.txtAAMTK3ES = new System.Windows.Forms.TextBox();
+            this.txtAAMTK3ErrMsg = new System.Windows.Forms.TextBox();
+            this.txtAAMTK3Prefix = new System.Windows.Forms.TextBox();
+            this.txtAAMTK3SS = new System.Windows.Forms.TextBox();
+            this.txtAAMTK3Suffix = new System.Windows.Forms.TextBox();
+            this.txtDemo = new System.Windows.Forms.TextBox();
+            this.txtFailed = new System.Windows.Forms.TextBox();
+            this.txtIButAttErrMsg = new System.Windows.Forms.TextBox();
+            this.txtIButAttPrefix = new System.Windows.Forms.TextBox();
+            this.txtIButAttSuffix = new System.Windows.Forms.TextBox();
+            this.txtIButES = new System.Windows.Forms.TextBox();
+            this.txtIButRemErrMsg = new System.Windows.Forms.TextBox();
+            this.txtIButRemPrefix = new System.Windows.Forms.TextBox();
+            this.txtIButRemSuffix = new System.Windows.Forms.TextBox();
+            this.txtIButSS = new System.Windows.Forms.TextBox();
+            this.txtISOTK1ES = new System.Windows.Forms.TextBox();
+            this.txtISOTK1ErrMsg = new System.Windows.Forms.TextBox();
+            this.txtISOTK1Prefix = new System.Windows.Forms.TextBox();
+            this.txtISOTK1SS = new System.Windows.Forms.TextBox();
+            this.txtISOTK1Suffix = new System.Windows.Forms.TextBox();
+            this.txtISOTK2ES = new System.Windows.Forms.TextBox();
+            this.txtISOTK2ErrMsg = new System.Windows.Forms.TextBox();
+            this.txtISOTK2Prefix = new System.Windows.Forms.TextBox();
+            this.txtISOTK2SS = new System.Windows.Forms.TextBox();
+            this.txtISOTK2Suffix = new System.Windows.Forms.TextBox();
+            this.txtISOTK3ES = new System.Windows.Forms.TextBox();
+            this.txtISOTK3ErrMsg = new System.Windows.Forms.TextBox();
+            this.txtISOTK3Prefix = new System.Windows.Forms.TextBox();
+            this.txtISOTK3SS = new System.Windows.Forms.TextBox();
+            this.txtISOTK3Suffix = new System.Windows.Forms.TextBox();
+            this.txtJIS2ES = new System.Windows.Forms.TextBox();
+            this.txtJIS2ErrMsg = new System.Windows.Forms.TextBox();
+            this.txtJIS2Prefix = new System.Windows.Forms.TextBox();
+            this.txtJIS2SS = new System.Windows.Forms.TextBox();
+            this.txtJIS2Suffix = new System.Windows.Forms.TextBox();
+            this.txtJPKeyboard = new System.Windows.Forms.TextBox();
+            this.txtKeyboard = new System.Windows.Forms.TextBox();
+            this.txtLangPath = new System.Windows.Forms.TextBox();
+            this.txtPackagePrefix = new System.Windows.Forms.TextBox();
+            this.txtPackageSuffix = new System.Windows.Forms.TextBox();
+            this.txtSucceed = new System.Windows.Forms.TextBox();
+            this.cboIButAttOO = new System.Windows.Forms.ComboBox();
+            this.cboIButRemOO = new System.Windows.Forms.ComboBox();
+            this.cboLanguage = new System.Windows.Forms.ComboBox();
+            this.cboOutputOrder = new System.Windows.Forms.ComboBox();
+            this.cboTK1DecodeMode = new System.Windows.Forms.ComboBox();
+            this.cboTK2DecodeMode = new System.Windows.Forms.ComboBox();
+            this.cboTK3DecodeMode = new System.Windows.Forms.ComboBox();
+            this.nudAAMTK1Len = new System.Windows.Forms.NumericUpDown();
+            this.nudAAMTK1SC = new System.Windows.Forms.NumericUpDown();
+            this.nudAAMTK2Len = new System.Windows.Forms.NumericUpDown();
+            this.nudAAMTK2SC = new System.Windows.Forms.NumericUpDown();
+            this.nudAAMTK3Len = new System.Windows.Forms.NumericUpDown();
+            this.nudAAMTK3SC = new System.Windows.Forms.NumericUpDown();
+            this.nudIButAttLen = new System.Windows.Forms.NumericUpDown();
+            this.nudIButAttSC = new System.Windows.Forms.NumericUpDown();
+            this.nudIButRemLen = new System.Windows.Forms.NumericUpDown();
+            this.nudIButRemSC = new System.Windows.Forms.NumericUpDown();
+            this.nudISOTK1Len = new System.Windows.Forms.NumericUpDown();
+            this.nudISOTK1SC = new System.Windows.Forms.NumericUpDown();
+            this.nudISOTK2Len = new System.Windows.Forms.NumericUpDown();
+            this.nudISOTK2SC = new System.Windows.Forms.NumericUpDown();
+            this.nudISOTK3Len = new System.Windows.Forms.NumericUpDown();
+            this.nudISOTK3SC = new System.Windows.Forms.NumericUpDown();
+            this.nudJIS2Len = new System.Windows.Forms.NumericUpDown();
+            this.nudJIS2SC = new System.Windows.Forms.NumericUpDown();
+            this.labAamvErrMsg = new System.Windows.Forms.Label();
+            this.labAamvPrefix = new System.Windows.Forms.Label();
+            this.labAamvSuffix = new System.Windows.Forms.Label();
+            this.labDelimiter = new System.Windows.Forms.Label();
+            this.label1 = new System.Windows.Forms.Label();
+            this.label2 = new System.Windows.Forms.Label();
+            this.label7 = new System.Windows.Forms.Label();
+            this.label8 = new System.Windows.Forms.Label();
+            this.label9 = new System.Windows.Forms.Label();
+            this.label10 = new System.Windows.Forms.Label();
+            this.label11 = new System.Windows.Forms.Label();
+            this.label12 = new System.Windows.Forms.Label();
+            this.label13 = new System.Windows.Forms.Label();
+            this.label16 = new System.Windows.Forms.Label();
+            this.label17 = new System.Windows.Forms.Label();
+            this.label20 = new System.Windows.Forms.Label();
+            this.label21 = new System.Windows.Forms.Label();
+            this.label22 = new System.Windows.Forms.Label();
+            this.label24 = new System.Windows.Forms.Label();
+            this.label25 = new System.Windows.Forms.Label();
+            this.label28 = new System.Windows.Forms.Label();
+            this.label29 = new System.Windows.Forms.Label();
+            this.label30 = new System.Windows.Forms.Label();
+            this.label32 = new System.Windows.Forms.Label();
+            this.label33 = new System.Windows.Forms.Label();
+            this.label36 = new System.Windows.Forms.Label();
+            this.label37 = new System.Windows.Forms.Label();
+            this.label38 = new System.Windows.Forms.Label();
+            this.label39 = new System.Windows.Forms.Label();
+            this.label40 = new System.Windows.Forms.Label();
+            this.label42 = new System.Windows.Forms.Label();
+            this.label43 = new System.Windows.Forms.Label();
+            this.label46 = new System.Windows.Forms.Label();
+            this.label47 = new System.Windows.Forms.Label();
+            this.label48 = new System.Windows.Forms.Label();
+            this.label49 = new System.Windows.Forms.Label();
+            this.label50 = new System.Windows.Forms.Label();
+            this.labfail = new System.Windows.Forms.Label();
+            this.labIbErrMsg = new System.Windows.Forms.Label();
+            this.labIbPrefix = new System.Windows.Forms.Label();
+            this.labIbSuffix = new System.Windows.Forms.Label();
+            this.labIsoErrMsg = new System.Windows.Forms.Label();
+            this.labIsoPrefix = new System.Windows.Forms.Label();
+            this.labIsoSuffix = new System.Windows.Forms.Label();
+            this.labJisErrMsg = new System.Windows.Forms.Label();
+            this.labJisPrefix = new System.Windows.Forms.Label();
+            this.labJisSuffix = new System.Windows.Forms.Label();
+            this.labOO = new System.Windows.Forms.Label();
+            this.labPackage = new System.Windows.Forms.Label();
+            this.labPrefix = new System.Windows.Forms.Label();
+            this.labSucc = new System.Windows.Forms.Label();
+            this.labSuffix = new System.Windows.Forms.Label();
+            this.tmrPrgs = new System.Windows.Forms.Timer();
+            this.tmrReceiveData = new System.Windows.Forms.Timer();
+            this.openFileDlg = new System.Windows.Forms.OpenFileDialog();
+            this.saveFiledlg = new System.Windows.Forms.SaveFileDialog();
+            this.UsbHidPort = new CUSBLib.UsbHidPort();
+            this.toolStrip1.SuspendLayout();
+            this.statusStrip1.SuspendLayout();
+            this.plHidModeDemo.SuspendLayout();
+            this.plkeyboard.SuspendLayout();
+            this.plJpKeyboard.SuspendLayout();
+            this.plConfig.SuspendLayout();
+            this.gbMSR.SuspendLayout();
+            this.gpBeep.SuspendLayout();
+            this.gpPower.SuspendLayout();
+            this.gpMode.SuspendLayout();
+            this.gbJIS2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.nudJIS2SC)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudJIS2Len)).BeginInit();
+            this.gbIButton.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.nudIButRemLen)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudIButAttLen)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudIButRemSC)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudIButAttSC)).BeginInit();
+            this.gbAAMVA.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.nudAAMTK3SC)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudAAMTK2SC)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudAAMTK1SC)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudAAMTK3Len)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudAAMTK2Len)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudAAMTK1Len)).BeginInit();
+            this.gbISO.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.nudISOTK3SC)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudISOTK2SC)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudISOTK1SC)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudISOTK3Len)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudISOTK2Len)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudISOTK1Len)).BeginInit();
+            this.gbGeneral.SuspendLayout();
+            this.SuspendLayout();
+        }
+
+        private void InitializeComponentPart2()
+        {
+            // 
+            // toolStrip1
+            // 
+            this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tlmenuFile,
+            this.tlbtnConnect});
+            this.toolStrip1.Location = new System.Drawing.Point(0, 0);
+            this.toolStrip1.Name = "toolStrip1";
+            this.toolStrip1.Size = new System.Drawing.Size(915, 25);
+            this.toolStrip1.TabIndex = 0;
+            this.toolStrip1.Text = "toolStrip1";
+            this.toolStrip1.ItemClicked += new System.Windows.Forms.ToolStripItemClickedEventHandler(this.toolStrip1_ItemClicked);
+            // 
+            // tlmenuFile
+            // 
+            this.tlmenuFile.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tlitemOpenAs,
+            this.tlitemSaveAs,
+            this.toolStripMenuItem4,
+            this.toolStripMenuItem5,
+            this.toolStripMenuItem6,
+            this.toolStripMenuItem7,
+            this.toolStripMenuItem8,
+            this.toolStripMenuItem9,
+            this.tlitemExit,
+            this.aboutToolStripMenuItem});
+            this.tlmenuFile.Name = "tlmenuFile";
+            this.tlmenuFile.Size = new System.Drawing.Size(38, 22);
+            this.tlmenuFile.Text = "File";
+            // 
+            // tlbtnConnect
+            // 
+            this.tlbtnConnect.Name = "tlbtnConnect";
+            this.tlbtnConnect.Size = new System.Drawing.Size(56, 22);
+            this.tlbtnConnect.Text = "Connect";
+            this.tlbtnConnect.Click += new System.EventHandler(this.tlbtnConnect_Click);
+            // 
+            // tlitemOpenAs
+            // 
+            this.tlitemOpenAs.Name = "tlitemOpenAs";
+            this.tlitemOpenAs.Size = new System.Drawing.Size(152, 22);
+            this.tlitemOpenAs.Text = "Open";
+            this.tlitemOpenAs.Click += new System.EventHandler(this.tlitemOpenAs_Click);
+            // 
+            // tlitemSaveAs
+            // 
+            this.tlitemSaveAs.Name = "tlitemSaveAs";
+            this.tlitemSaveAs.Size = new System.Drawing.Size(152, 22);
+            this.tlitemSaveAs.Text = "Save As";
+            this.tlitemSaveAs.Click += new System.EventHandler(this.tlitemSaveAs_Click);
+            // 
+            // toolStripMenuItem4
+            // 
+            this.toolStripMenuItem4.Name = "toolStripMenuItem4";
+            this.toolStripMenuItem4.Size = new System.Drawing.Size(152, 22);
+            this.toolStripMenuItem4.Click += new System.EventHandler(this.HistoryFileList_Click);
+            // 
+            // toolStripMenuItem5
+            // 
+            this.toolStripMenuItem5.Name = "toolStripMenuItem5";
+            this.toolStripMenuItem5.Size = new System.Drawing.Size(152, 22);
+            this.toolStripMenuItem5.Click += new System.EventHandler(this.HistoryFileList_Click);
+            // 
+            // toolStripMenuItem6
+            // 
+            this.toolStripMenuItem6.Name = "toolStripMenuItem6";
+            this.toolStripMenuItem6.Size = new System.Drawing.Size(152, 22);
+            this.toolStripMenuItem6.Click += new System.EventHandler(this.HistoryFileList_Click);
+            // 
+            // toolStripMenuItem7
+            // 
+            this.toolStripMenuItem7.Name = "toolStripMenuItem7";
+            this.toolStripMenuItem7.Size = new System.Drawing.Size(152, 22);
+            this.toolStripMenuItem7.Click += new System.EventHandler(this.HistoryFileList_Click);
+            // 
+            // toolStripMenuItem8
+            // 
+            this.toolStripMenuItem8.Name = "toolStripMenuItem8";
+            this.toolStripMenuItem8.Size = new System.Drawing.Size(152, 22);
+            this.toolStripMenuItem8.Click += new System.EventHandler(this.HistoryFileList_Click);
+            // 
+            // toolStripMenuItem9
+            // 
+            this.toolStripMenuItem9.Name = "toolStripMenuItem9";
+            this.toolStripMenuItem9.Size = new System.Drawing.Size(152, 22);
+            this.toolStripMenuItem9.Click += new System.EventHandler(this.HistoryFileList_Click);
+            // 
+            // tlitemExit
+            // 
+            this.tlitemExit.Name = "tlitemExit";
+            this.tlitemExit.Size = new System.Drawing.Size(152, 22);
+            this.tlitemExit.Text = "Exit";
+            this.tlitemExit.Click += new System.EventHandler(this.tlitemExit_Click);
+            // 
+            // aboutToolStripMenuItem
+            // 
+            this.aboutToolStripMenuItem.Name = "aboutToolStripMenuItem";
+            this.aboutToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
+            this.aboutToolStripMenuItem.Text = "About";
+            this.aboutToolStripMenuItem.Click += new System.EventHandler(this.aboutToolStripMenuItem_Click);
+            // 
+            // statusStrip1
+            // 
+            this.statusStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.stlabMsg,
+            this.stlabID,
+            this.stlabFV,
+            this.tlPrgBar});
+            this.statusStrip1.Location = new System.Drawing.Point(0, 500);
+            this.statusStrip1.Name = "statusStrip1";
+            this.statusStrip1.Size = new System.Drawing.Size(915, 22);
+            this.statusStrip1.TabIndex = 1;
+            this.statusStrip1.Text = "statusStrip1";
+            // 
+            // stlabMsg
+            // 
+            this.stlabMsg.Name = "stlabMsg";
+            this.stlabMsg.Size = new System.Drawing.Size(450, 17);
+            this.stlabMsg.Spring = true;
+            this.stlabMsg.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // stlabID
+            // 
+            this.stlabID.Name = "stlabID";
+            this.stlabID.Size = new System.Drawing.Size(180, 17);
+            // 
+            // stlabFV
+            // 
+            this.stlabFV.Name = "stlabFV";
+            this.stlabFV.Size = new System.Drawing.Size(100, 17);
+            // 
+            // tlPrgBar
+            // 
+            this.tlPrgBar.Name = "tlPrgBar";
+            this.tlPrgBar.Size = new System.Drawing.Size(100, 16);
+            // 
+            // plHidModeDemo
+            // 
+            this.plHidModeDemo.Controls.Add(this.txtDemo);
+            this.plHidModeDemo.Controls.Add(this.btnBackConfig);
+            this.plHidModeDemo.Location = new System.Drawing.Point(0, 25);
+            this.plHidModeDemo.Name = "plHidModeDemo";
+            this.plHidModeDemo.Size = new System.Drawing.Size(915, 475);
+            this.plHidModeDemo.TabIndex = 2;
+            // 
+            // txtDemo
+            // 
+            this.txtDemo.Location = new System.Drawing.Point(10, 10);
+            this.txtDemo.Multiline = true;
+            this.txtDemo.Name = "txtDemo";
+            this.txtDemo.ReadOnly = true;
+            this.txtDemo.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.txtDemo.Size = new System.Drawing.Size(880, 400);
+            this.txtDemo.TabIndex = 0;
+            // 
+            // btnBackConfig
+            // 
+            this.btnBackConfig.Location = new System.Drawing.Point(10, 420);
+            this.btnBackConfig.Name = "btnBackConfig";
+            this.btnBackConfig.Size = new System.Drawing.Size(120, 25);
+            this.btnBackConfig.TabIndex = 1;
+            this.btnBackConfig.Text = "Back";
+            this.btnBackConfig.UseVisualStyleBackColor = true;
+            this.btnBackConfig.Click += new System.EventHandler(this.btnBackConfig_Click);
+            // 
+            // plkeyboard
+            // 
+            this.plkeyboard.Controls.Add(this.txtKeyboard);
+            this.plkeyboard.Controls.Add(this.btnKbOK);
+            this.plkeyboard.Controls.Add(this.btnKbCancel);
+            this.plkeyboard.Controls.Add(this.btnKbdClear);
+            this.plkeyboard.Location = new System.Drawing.Point(0, 25);
+            this.plkeyboard.Name = "plkeyboard";
+            this.plkeyboard.Size = new System.Drawing.Size(915, 475);
+            this.plkeyboard.TabIndex = 3;
+            AddKeyButtons(this.plkeyboard, new CKeyboard(), 121, "btn", new System.EventHandler(this.Keyboard_Click));
+            // 
+            // txtKeyboard
+            // 
+            this.txtKeyboard.Location = new System.Drawing.Point(10, 10);
+            this.txtKeyboard.Name = "txtKeyboard";
+            this.txtKeyboard.Size = new System.Drawing.Size(600, 22);
+            this.txtKeyboard.TabIndex = 0;
+            // 
+            // btnKbOK
+            // 
+            this.btnKbOK.Location = new System.Drawing.Point(620, 9);
+            this.btnKbOK.Name = "btnKbOK";
+            this.btnKbOK.Size = new System.Drawing.Size(75, 25);
+            this.btnKbOK.TabIndex = 1;
+            this.btnKbOK.Text = "OK";
+            this.btnKbOK.UseVisualStyleBackColor = true;
+            this.btnKbOK.Click += new System.EventHandler(this.btnKbOK_Click);
+            // 
+            // btnKbCancel
+            // 
+            this.btnKbCancel.Location = new System.Drawing.Point(700, 9);
+            this.btnKbCancel.Name = "btnKbCancel";
+            this.btnKbCancel.Size = new System.Drawing.Size(75, 25);
+            this.btnKbCancel.TabIndex = 2;
+            this.btnKbCancel.Text = "Cancel";
+            this.btnKbCancel.UseVisualStyleBackColor = true;
+            this.btnKbCancel.Click += new System.EventHandler(this.btnKbCancel_Click);
+            // 
+            // btnKbdClear
+            // 
+            this.btnKbdClear.Location = new System.Drawing.Point(780, 9);
+            this.btnKbdClear.Name = "btnKbdClear";
+            this.btnKbdClear.Size = new System.Drawing.Size(75, 25);
+            this.btnKbdClear.TabIndex = 3;
+            this.btnKbdClear.Text = "Clear";
+            this.btnKbdClear.UseVisualStyleBackColor = true;
+            this.btnKbdClear.Click += new System.EventHandler(this.btnKbdClear_Click);
+            // 
+            // plJpKeyboard
+            // 
+            this.plJpKeyboard.Controls.Add(this.txtJPKeyboard);
+            this.plJpKeyboard.Controls.Add(this.btnJpOK);
+            this.plJpKeyboard.Controls.Add(this.btnJPCancel);
+            this.plJpKeyboard.Controls.Add(this.btnJPKbdClear);
+            this.plJpKeyboard.Location = new System.Drawing.Point(0, 25);
+            this.plJpKeyboard.Name = "plJpKeyboard";
+            this.plJpKeyboard.Size = new System.Drawing.Size(915, 475);
+            this.plJpKeyboard.TabIndex = 4;
+            AddKeyButtons(this.plJpKeyboard, new CKbd_Japan(), 125, "btnJP", new System.EventHandler(this.JPKbd_Click));
+            // 
+            // txtJPKeyboard
+            // 
+            this.txtJPKeyboard.Location = new System.Drawing.Point(10, 10);
+            this.txtJPKeyboard.Name = "txtJPKeyboard";
+            this.txtJPKeyboard.Size = new System.Drawing.Size(600, 22);
+            this.txtJPKeyboard.TabIndex = 0;
+            // 
+            // btnJpOK
+            // 
+            this.btnJpOK.Location = new System.Drawing.Point(620, 9);
+            this.btnJpOK.Name = "btnJpOK";
+            this.btnJpOK.Size = new System.Drawing.Size(75, 25);
+            this.btnJpOK.TabIndex = 1;
+            this.btnJpOK.Text = "OK";
+            this.btnJpOK.UseVisualStyleBackColor = true;
+            this.btnJpOK.Click += new System.EventHandler(this.btnJpOK_Click);
+            // 
+            // btnJPCancel
+            // 
+            this.btnJPCancel.Location = new System.Drawing.Point(700, 9);
+            this.btnJPCancel.Name = "btnJPCancel";
+            this.btnJPCancel.Size = new System.Drawing.Size(75, 25);
+            this.btnJPCancel.TabIndex = 2;
+            this.btnJPCancel.Text = "Cancel";
+            this.btnJPCancel.UseVisualStyleBackColor = true;
+            this.btnJPCancel.Click += new System.EventHandler(this.btnJPCancel_Click);
+            // 
+            // btnJPKbdClear
+            // 
+            this.btnJPKbdClear.Location = new System.Drawing.Point(780, 9);
+            this.btnJPKbdClear.Name = "btnJPKbdClear";
+            this.btnJPKbdClear.Size = new System.Drawing.Size(75, 25);
+            this.btnJPKbdClear.TabIndex = 3;
+            this.btnJPKbdClear.Text = "Clear";
+            this.btnJPKbdClear.UseVisualStyleBackColor = true;
+            this.btnJPKbdClear.Click += new System.EventHandler(this.btnJPKbdClear_Click);
+        }
+
+        private void InitializeComponentPart3()
+        {
+            // 
+            // plConfig
+            // 
+            this.plConfig.Controls.Add(this.gbGeneral);
+            this.plConfig.Controls.Add(this.gbISO);
+            this.plConfig.Controls.Add(this.gbAAMVA);
+            this.plConfig.Controls.Add(this.gbIButton);
+            this.plConfig.Controls.Add(this.gbJIS2);
+            this.plConfig.Controls.Add(this.gbMSR);
+            this.plConfig.Controls.Add(this.btnUpdate);
+            this.plConfig.Controls.Add(this.btnRestore);
+            this.plConfig.Controls.Add(this.btnKeyboard);
+            this.plConfig.Controls.Add(this.butDemo);
+            this.plConfig.Location = new System.Drawing.Point(0, 25);
+            this.plConfig.Name = "plConfig";
+            this.plConfig.Size = new System.Drawing.Size(915, 475);
+            this.plConfig.TabIndex = 5;
+            // 
+            // gbMSR
+            // 
+            this.gbMSR.Controls.Add(this.gpMode);
+            this.gbMSR.Controls.Add(this.gpPower);
+            this.gbMSR.Controls.Add(this.gpBeep);
+            this.gbMSR.Controls.Add(this.btnGetMSR);
+            this.gbMSR.Controls.Add(this.btnSetMSR);
+            this.gbMSR.Location = new System.Drawing.Point(805, 247);
+            this.gbMSR.Name = "gbMSR";
+            this.gbMSR.Size = new System.Drawing.Size(100, 228);
+            this.gbMSR.TabIndex = 133;
+            this.gbMSR.TabStop = false;
+            this.gbMSR.Text = "MSR";
+            // 
+            // gpBeep
+            // 
+            this.gpBeep.Controls.Add(this.rdbBpOFF);
+            this.gpBeep.Controls.Add(this.rdbBpON);
+            this.gpBeep.Location = new System.Drawing.Point(15, 120);
+            this.gpBeep.Name = "gpBeep";
+            this.gpBeep.Size = new System.Drawing.Size(70, 52);
+            this.gpBeep.TabIndex = 2;
+            this.gpBeep.TabStop = false;
+            this.gpBeep.Text = "Beep";
+            // 
+            // btnGetMSR
+            // 
+            this.btnGetMSR.Location = new System.Drawing.Point(12, 177);
+            this.btnGetMSR.Name = "btnGetMSR";
+            this.btnGetMSR.Size = new System.Drawing.Size(75, 22);
+            this.btnGetMSR.TabIndex = 3;
+            this.btnGetMSR.Text = "Get MSR";
+            this.btnGetMSR.UseVisualStyleBackColor = true;
+            this.btnGetMSR.Click += new System.EventHandler(this.btnGetMSR_Click);
+            // 
+            // btnSetMSR
+            // 
+            this.btnSetMSR.Location = new System.Drawing.Point(12, 201);
+            this.btnSetMSR.Name = "btnSetMSR";
+            this.btnSetMSR.Size = new System.Drawing.Size(75, 22);
+            this.btnSetMSR.TabIndex = 4;
+            this.btnSetMSR.Text = "Set MSR";
+            this.btnSetMSR.UseVisualStyleBackColor = true;
+            this.btnSetMSR.Click += new System.EventHandler(this.btnSetMSR_Click);
+            // 
+            // tmrPrgs
+            // 
+            this.tmrPrgs.Tick += new System.EventHandler(this.tmrPrgs_Tick);
+            // 
+            // tmrReceiveData
+            // 
+            this.tmrReceiveData.Interval = 100;
+            this.tmrReceiveData.Tick += new System.EventHandler(this.tmrReceiveData_Tick);
+            // 
+            // rdbBpOFF
+            // 
+            this.rdbBpOFF.AutoSize = true;
+            this.rdbBpOFF.Location = new System.Drawing.Point(11, 35);
+        }
+
         private void InitializeComponentPart4() {
             //
             // rdbBpOFF
@@ -1525,5 +2134,192 @@ namespace USBMSR_Utility
             this.txtISOTK1Prefix.TabIndex = 105;
             this.txtISOTK1Prefix.Click += new System.EventHandler(this.txtbox_Click);
         }
+
+        private System.Windows.Forms.ToolStrip toolStrip1;
+        private System.Windows.Forms.ToolStripButton tlbtnConnect;
+        private System.Windows.Forms.ToolStripDropDownButton tlmenuFile;
+        private System.Windows.Forms.ToolStripMenuItem aboutToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem tlitemExit;
+        private System.Windows.Forms.ToolStripMenuItem tlitemOpenAs;
+        private System.Windows.Forms.ToolStripMenuItem tlitemSaveAs;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem4;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem5;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem6;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem7;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem8;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem9;
+        private System.Windows.Forms.StatusStrip statusStrip1;
+        private System.Windows.Forms.ToolStripStatusLabel stlabFV;
+        private System.Windows.Forms.ToolStripStatusLabel stlabID;
+        private System.Windows.Forms.ToolStripStatusLabel stlabMsg;
+        private System.Windows.Forms.ToolStripProgressBar tlPrgBar;
+        private System.Windows.Forms.Panel plConfig;
+        private System.Windows.Forms.Panel plHidModeDemo;
+        private System.Windows.Forms.Panel plJpKeyboard;
+        private System.Windows.Forms.Panel plkeyboard;
+        private System.Windows.Forms.GroupBox gbAAMVA;
+        private System.Windows.Forms.GroupBox gbGeneral;
+        private System.Windows.Forms.GroupBox gbIButton;
+        private System.Windows.Forms.GroupBox gbISO;
+        private System.Windows.Forms.GroupBox gbJIS2;
+        private System.Windows.Forms.GroupBox gbMSR;
+        private System.Windows.Forms.GroupBox gpBeep;
+        private System.Windows.Forms.GroupBox gpMode;
+        private System.Windows.Forms.GroupBox gpPower;
+        private System.Windows.Forms.GroupBox groupBox2;
+        private System.Windows.Forms.GroupBox groupBox3;
+        private System.Windows.Forms.GroupBox groupBox4;
+        private System.Windows.Forms.RadioButton rdbBpOFF;
+        private System.Windows.Forms.RadioButton rdbBpON;
+        private System.Windows.Forms.RadioButton rdbHID;
+        private System.Windows.Forms.RadioButton rdbKB;
+        private System.Windows.Forms.RadioButton rdbPwOFF;
+        private System.Windows.Forms.RadioButton rdbPwON;
+        private System.Windows.Forms.Button btnBackConfig;
+        private System.Windows.Forms.Button btnGetMSR;
+        private System.Windows.Forms.Button btnJPCancel;
+        private System.Windows.Forms.Button btnJPKbdClear;
+        private System.Windows.Forms.Button btnJpOK;
+        private System.Windows.Forms.Button btnKbCancel;
+        private System.Windows.Forms.Button btnKbdClear;
+        private System.Windows.Forms.Button btnKbOK;
+        private System.Windows.Forms.Button btnKeyboard;
+        private System.Windows.Forms.Button btnRestore;
+        private System.Windows.Forms.Button btnSetMSR;
+        private System.Windows.Forms.Button btnUpdate;
+        private System.Windows.Forms.Button butDemo;
+        private System.Windows.Forms.TextBox txtAAMTK1ES;
+        private System.Windows.Forms.TextBox txtAAMTK1ErrMsg;
+        private System.Windows.Forms.TextBox txtAAMTK1Prefix;
+        private System.Windows.Forms.TextBox txtAAMTK1SS;
+        private System.Windows.Forms.TextBox txtAAMTK1Suffix;
+        private System.Windows.Forms.TextBox txtAAMTK2ES;
+        private System.Windows.Forms.TextBox txtAAMTK2ErrMsg;
+        private System.Windows.Forms.TextBox txtAAMTK2Prefix;
+        private System.Windows.Forms.TextBox txtAAMTK2SS;
+        private System.Windows.Forms.TextBox txtAAMTK2Suffix;
+        private System.Windows.Forms.TextBox txtAAMTK3ES;
+        private System.Windows.Forms.TextBox txtAAMTK3ErrMsg;
+        private System.Windows.Forms.TextBox txtAAMTK3Prefix;
+        private System.Windows.Forms.TextBox txtAAMTK3SS;
+        private System.Windows.Forms.TextBox txtAAMTK3Suffix;
+        private System.Windows.Forms.TextBox txtDemo;
+        private System.Windows.Forms.TextBox txtFailed;
+        private System.Windows.Forms.TextBox txtIButAttErrMsg;
+        private System.Windows.Forms.TextBox txtIButAttPrefix;
+        private System.Windows.Forms.TextBox txtIButAttSuffix;
+        private System.Windows.Forms.TextBox txtIButES;
+        private System.Windows.Forms.TextBox txtIButRemErrMsg;
+        private System.Windows.Forms.TextBox txtIButRemPrefix;
+        private System.Windows.Forms.TextBox txtIButRemSuffix;
+        private System.Windows.Forms.TextBox txtIButSS;
+        private System.Windows.Forms.TextBox txtISOTK1ES;
+        private System.Windows.Forms.TextBox txtISOTK1ErrMsg;
+        private System.Windows.Forms.TextBox txtISOTK1Prefix;
+        private System.Windows.Forms.TextBox txtISOTK1SS;
+        private System.Windows.Forms.TextBox txtISOTK1Suffix;
+        private System.Windows.Forms.TextBox txtISOTK2ES;
+        private System.Windows.Forms.TextBox txtISOTK2ErrMsg;
+        private System.Windows.Forms.TextBox txtISOTK2Prefix;
+        private System.Windows.Forms.TextBox txtISOTK2SS;
+        private System.Windows.Forms.TextBox txtISOTK2Suffix;
+        private System.Windows.Forms.TextBox txtISOTK3ES;
+        private System.Windows.Forms.TextBox txtISOTK3ErrMsg;
+        private System.Windows.Forms.TextBox txtISOTK3Prefix;
+        private System.Windows.Forms.TextBox txtISOTK3SS;
+        private System.Windows.Forms.TextBox txtISOTK3Suffix;
+        private System.Windows.Forms.TextBox txtJIS2ES;
+        private System.Windows.Forms.TextBox txtJIS2ErrMsg;
+        private System.Windows.Forms.TextBox txtJIS2Prefix;
+        private System.Windows.Forms.TextBox txtJIS2SS;
+        private System.Windows.Forms.TextBox txtJIS2Suffix;
+        private System.Windows.Forms.TextBox txtJPKeyboard;
+        private System.Windows.Forms.TextBox txtKeyboard;
+        private System.Windows.Forms.TextBox txtLangPath;
+        private System.Windows.Forms.TextBox txtPackagePrefix;
+        private System.Windows.Forms.TextBox txtPackageSuffix;
+        private System.Windows.Forms.TextBox txtSucceed;
+        private System.Windows.Forms.ComboBox cboIButAttOO;
+        private System.Windows.Forms.ComboBox cboIButRemOO;
+        private System.Windows.Forms.ComboBox cboLanguage;
+        private System.Windows.Forms.ComboBox cboOutputOrder;
+        private System.Windows.Forms.ComboBox cboTK1DecodeMode;
+        private System.Windows.Forms.ComboBox cboTK2DecodeMode;
+        private System.Windows.Forms.ComboBox cboTK3DecodeMode;
+        private System.Windows.Forms.NumericUpDown nudAAMTK1Len;
+        private System.Windows.Forms.NumericUpDown nudAAMTK1SC;
+        private System.Windows.Forms.NumericUpDown nudAAMTK2Len;
+        private System.Windows.Forms.NumericUpDown nudAAMTK2SC;
+        private System.Windows.Forms.NumericUpDown nudAAMTK3Len;
+        private System.Windows.Forms.NumericUpDown nudAAMTK3SC;
+        private System.Windows.Forms.NumericUpDown nudIButAttLen;
+        private System.Windows.Forms.NumericUpDown nudIButAttSC;
+        private System.Windows.Forms.NumericUpDown nudIButRemLen;
+        private System.Windows.Forms.NumericUpDown nudIButRemSC;
+        private System.Windows.Forms.NumericUpDown nudISOTK1Len;
+        private System.Windows.Forms.NumericUpDown nudISOTK1SC;
+        private System.Windows.Forms.NumericUpDown nudISOTK2Len;
+        private System.Windows.Forms.NumericUpDown nudISOTK2SC;
+        private System.Windows.Forms.NumericUpDown nudISOTK3Len;
+        private System.Windows.Forms.NumericUpDown nudISOTK3SC;
+        private System.Windows.Forms.NumericUpDown nudJIS2Len;
+        private System.Windows.Forms.NumericUpDown nudJIS2SC;
+        private System.Windows.Forms.Label labAamvErrMsg;
+        private System.Windows.Forms.Label labAamvPrefix;
+        private System.Windows.Forms.Label labAamvSuffix;
+        private System.Windows.Forms.Label labDelimiter;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.Label label12;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.Label label17;
+        private System.Windows.Forms.Label label20;
+        private System.Windows.Forms.Label label21;
+        private System.Windows.Forms.Label label22;
+        private System.Windows.Forms.Label label24;
+        private System.Windows.Forms.Label label25;
+        private System.Windows.Forms.Label label28;
+        private System.Windows.Forms.Label label29;
+        private System.Windows.Forms.Label label30;
+        private System.Windows.Forms.Label label32;
+        private System.Windows.Forms.Label label33;
+        private System.Windows.Forms.Label label36;
+        private System.Windows.Forms.Label label37;
+        private System.Windows.Forms.Label label38;
+        private System.Windows.Forms.Label label39;
+        private System.Windows.Forms.Label label40;
+        private System.Windows.Forms.Label label42;
+        private System.Windows.Forms.Label label43;
+        private System.Windows.Forms.Label label46;
+        private System.Windows.Forms.Label label47;
+        private System.Windows.Forms.Label label48;
+        private System.Windows.Forms.Label label49;
+        private System.Windows.Forms.Label label50;
+        private System.Windows.Forms.Label labfail;
+        private System.Windows.Forms.Label labIbErrMsg;
+        private System.Windows.Forms.Label labIbPrefix;
+        private System.Windows.Forms.Label labIbSuffix;
+        private System.Windows.Forms.Label labIsoErrMsg;
+        private System.Windows.Forms.Label labIsoPrefix;
+        private System.Windows.Forms.Label labIsoSuffix;
+        private System.Windows.Forms.Label labJisErrMsg;
+        private System.Windows.Forms.Label labJisPrefix;
+        private System.Windows.Forms.Label labJisSuffix;
+        private System.Windows.Forms.Label labOO;
+        private System.Windows.Forms.Label labPackage;
+        private System.Windows.Forms.Label labPrefix;
+        private System.Windows.Forms.Label labSucc;
+        private System.Windows.Forms.Label labSuffix;
+        private System.Windows.Forms.Timer tmrPrgs;
+        private System.Windows.Forms.Timer tmrReceiveData;
+        private System.Windows.Forms.OpenFileDialog openFileDlg;
+        private System.Windows.Forms.SaveFileDialog saveFiledlg;
+        private CUSBLib.UsbHidPort UsbHidPort;
     }
 }
