@@ -973,12 +973,12 @@ namespace USBMSR_Utility
 
         private void btnJPKbdClear_Click(object sender, EventArgs e)
         {
-            txtKeyboard.Text = "";
+            txtJPKeyboard.Text = "";
         }
 
         private void btnKbdClear_Click(object sender, EventArgs e)
         {
-            txtJPKeyboard.Text = "";
+            txtKeyboard.Text = "";
         }
 
         private void toolStrip1_ItemClicked(object sender, ToolStripItemClickedEventArgs e)

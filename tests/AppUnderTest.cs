@@ -1,0 +1,119 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using USBMSR_Utility;
+
+namespace USBMSR_Utility.Tests
+{
+    /// <summary>
+    /// Starts the program as its users do, Program.Main in an application domain of its own (so
+    /// the exe is the entry assembly and the stand-in reader is new), and runs a test body there
+    /// against its Form2, each step on the form's own thread.
+    /// </summary>
+    public static class App
+    {
+        private static Form2 s_form;
+        private static Thread s_uiThread;
+
+        public static void Run(CrossAppDomainDelegate dlgBody)
+        {
+            AppDomainSetup setup = new AppDomainSetup();
+            string sFailure = null;
+
+            setup.ApplicationBase = Path.GetDirectoryName(typeof(App).Assembly.Location);
+            AppDomain domain = AppDomain.CreateDomain("HIDMSR_Utility", null, setup);
+            domain.SetData("body", dlgBody);
+            try
+            {
+                domain.DoCallBack(Start);
+                domain.DoCallBack(RunBody);
+            }
+            finally
+            {
+                domain.DoCallBack(Stop);
+                sFailure = (string)domain.GetData("failure");
+                AppDomain.Unload(domain);
+            }
+            if (sFailure != null)
+            {
+                throw new Exception(sFailure);
+            }
+        }
+
+        /// <summary>
+        /// An exception does not cross back from the program's domain here, so its text does.
+        /// </summary>
+        private static void RunBody()
+        {
+            try
+            {
+                ((CrossAppDomainDelegate)AppDomain.CurrentDomain.GetData("body"))();
+            }
+            catch (Exception ex)
+            {
+                AppDomain.CurrentDomain.SetData("failure", (ex.InnerException ?? ex).ToString());
+            }
+        }
+
+        private static void Start()
+        {
+            string sExe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HIDMSR_Utility.exe");
+            s_uiThread = new Thread(() => AppDomain.CurrentDomain.ExecuteAssembly(sExe));
+            s_uiThread.SetApartmentState(ApartmentState.STA);
+            s_uiThread.Start();
+            WaitFor(() => Application.OpenForms.Count > 0 && Application.OpenForms[0].IsHandleCreated, 20000);
+            s_form = (Form2)Application.OpenForms[0];
+            WaitFor(() => Ui(() => Text("stlabMsg")) != string.Empty, 20000);
+        }
+
+        private static void Stop()
+        {
+            if (s_form != null && !s_form.IsDisposed)
+            {
+                s_form.BeginInvoke(new MethodInvoker(Application.Exit));
+            }
+            s_uiThread.Join(10000);
+        }
+
+        public static void WaitFor(Func<bool> fnDone, int iMs)
+        {
+            DateTime dtEnd = DateTime.Now.AddMilliseconds(iMs);
+            while (!fnDone())
+            {
+                if (DateTime.Now > dtEnd)
+                {
+                    throw new TimeoutException();
+                }
+                Thread.Sleep(50);
+            }
+        }
+
+        public static T Ui<T>(Func<T> fn)
+        {
+            return (T)s_form.Invoke(fn);
+        }
+
+        public static void Form2Begin(Action act)
+        {
+            s_form.BeginInvoke(act);
+        }
+
+        public static void Ui(Action act)
+        {
+            s_form.Invoke(act);
+        }
+
+        public static T Get<T>(string sName)
+        {
+            return (T)typeof(Form2).GetField(sName, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(s_form);
+        }
+
+        public static string Text(string sName)
+        {
+            object o = Get<object>(sName);
+            return o is ToolStripItem ? ((ToolStripItem)o).Text : ((Control)o).Text;
+        }
+    }
+}
