@@ -17,12 +17,17 @@ namespace USBMSR_Utility.Tests
         private static Form2 s_form;
         private static Thread s_uiThread;
 
+        public static string ProgramFolder
+        {
+            get { return Path.GetDirectoryName(typeof(App).Assembly.Location); }
+        }
+
         public static void Run(CrossAppDomainDelegate dlgBody)
         {
             AppDomainSetup setup = new AppDomainSetup();
             string sFailure = null;
 
-            setup.ApplicationBase = Path.GetDirectoryName(typeof(App).Assembly.Location);
+            setup.ApplicationBase = ProgramFolder;
             AppDomain domain = AppDomain.CreateDomain("HIDMSR_Utility", null, setup);
             domain.SetData("body", dlgBody);
             try
@@ -59,7 +64,7 @@ namespace USBMSR_Utility.Tests
 
         private static void Start()
         {
-            string sExe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HIDMSR_Utility.exe");
+            string sExe = Path.Combine(ProgramFolder, "HIDMSR_Utility.exe");
             s_uiThread = new Thread(() => AppDomain.CurrentDomain.ExecuteAssembly(sExe));
             s_uiThread.SetApartmentState(ApartmentState.STA);
             s_uiThread.Start();
@@ -95,11 +100,6 @@ namespace USBMSR_Utility.Tests
             return (T)s_form.Invoke(fn);
         }
 
-        public static void Form2Begin(Action act)
-        {
-            s_form.BeginInvoke(act);
-        }
-
         public static void Ui(Action act)
         {
             s_form.Invoke(act);
@@ -108,6 +108,64 @@ namespace USBMSR_Utility.Tests
         public static T Get<T>(string sName)
         {
             return (T)typeof(Form2).GetField(sName, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(s_form);
+        }
+
+        /// <summary>
+        /// Clicks a button or menu item of the form and waits for its handler to end.
+        /// </summary>
+        public static void Click(string sName)
+        {
+            Ui(() => PerformClick(Get<object>(sName)));
+        }
+
+        private static void PerformClick(object o)
+        {
+            if (o is ToolStripItem)
+            {
+                ((ToolStripItem)o).PerformClick();
+            }
+            else
+            {
+                ((Button)o).PerformClick();
+            }
+        }
+
+        /// <summary>
+        /// Clicks an item that opens a modal dialog or message box, then closes that with its
+        /// accept or its cancel button; returns the dialog's title and message.
+        /// </summary>
+        public static string ClickIntoDialog(string sName, bool blAccept)
+        {
+            string sDialog = null;
+            bool blClicked = false;
+
+            s_form.BeginInvoke(new MethodInvoker(() =>
+            {
+                PerformClick(Get<object>(sName));
+                blClicked = true;
+            }));
+            WaitFor(() => Ui(() => Application.OpenForms.Count) > 1, 10000);
+            sDialog = Ui(() =>
+            {
+                Form dlg = Application.OpenForms[1];
+                string sText = dlg.Text;
+                foreach (Control c in dlg.Controls)
+                {
+                    sText += "|" + c.Text;
+                }
+                ((Button)(blAccept ? dlg.AcceptButton : dlg.CancelButton)).PerformClick();
+                return sText;
+            });
+            WaitFor(() => blClicked, 10000);
+            return sDialog;
+        }
+
+        /// <summary>
+        /// Raises a control's Click or KeyPress event as a mouse click or a typed key would.
+        /// </summary>
+        public static void Raise(string sName, string sEvent, EventArgs e)
+        {
+            Ui(() => typeof(Control).GetMethod("On" + sEvent, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Get<Control>(sName), new object[] { e }));
         }
 
         public static string Text(string sName)
