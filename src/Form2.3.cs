@@ -55,7 +55,7 @@ namespace USBMSR_Utility
             Byte key = Convert.ToByte(e.KeyChar);
             if ((key == 13) | (key == 32))
             {
-                if (ProcessKeypress(((TextBox)sender), key))
+                if (ProcessKeypress(sender as TextBox, key))
                 {
                     // Setting KeyChar to Keys.None (0) swallows the key after ProcessKeypress has
                     // handled it, so the textbox does not also insert it.

@@ -96,6 +96,7 @@ namespace USBMSR_Utility.Tests
                 Raise("txtISOTK1Prefix", "KeyPress", kpeSpace);
                 Assert.Equal("a<Enter><SP>b", Ui(() => Text("txtISOTK1Prefix")));
                 Assert.Equal('\0', kpeEnter.KeyChar);
+                Raise("nudISOTK1SC", "KeyPress", new KeyPressEventArgs(' '));
             });
         }
     }
