@@ -24,17 +24,17 @@ namespace USBMSR_Utility
         }
 
         /// <summary>
-        /// Adds one key button per keyboard entry, named sPrefix plus the entry's index, in the rows
-        /// that CKeyboard's constructor groups the keys in.
+        /// Adds one key button per keyboard entry up to the first empty slot, named sPrefix plus the
+        /// entry's index, in the rows that CKeyboard's constructor groups the keys in.
         /// </summary>
-        private void AddKeyButtons(System.Windows.Forms.Panel plKeys, CKeyboard oKb, int iKeyNum, string sPrefix, System.EventHandler ehClick)
+        private void AddKeyButtons(System.Windows.Forms.Panel plKeys, CKeyboard oKb, string sPrefix, System.EventHandler ehClick)
         {
             int[] arriRowStart = { 0, 13, 27, 41, 54, 66, 74, 87, 104, 121 };
             int iRow = 0;
             int iCol = 0;
             System.Windows.Forms.Button btnKey = null;
 
-            for (int i = 0; i < iKeyNum; i++)
+            for (int i = 0; oKb.KeyData(i) != null; i++)
             {
                 if (iRow + 1 < arriRowStart.Length && i == arriRowStart[iRow + 1])
                 {
@@ -460,7 +460,7 @@ namespace USBMSR_Utility
             this.plkeyboard.Name = "plkeyboard";
             this.plkeyboard.Size = new System.Drawing.Size(915, 475);
             this.plkeyboard.TabIndex = 3;
-            AddKeyButtons(this.plkeyboard, new CKeyboard(), 121, "btn", new System.EventHandler(this.Keyboard_Click));
+            AddKeyButtons(this.plkeyboard, new CKeyboard(), "btn", new System.EventHandler(this.Keyboard_Click));
             // 
             // txtKeyboard
             // 
@@ -509,7 +509,7 @@ namespace USBMSR_Utility
             this.plJpKeyboard.Name = "plJpKeyboard";
             this.plJpKeyboard.Size = new System.Drawing.Size(915, 475);
             this.plJpKeyboard.TabIndex = 4;
-            AddKeyButtons(this.plJpKeyboard, new CKbd_Japan(), 125, "btnJP", new System.EventHandler(this.JPKbd_Click));
+            AddKeyButtons(this.plJpKeyboard, new CKbd_Japan(), "btnJP", new System.EventHandler(this.JPKbd_Click));
             // 
             // txtJPKeyboard
             // 
