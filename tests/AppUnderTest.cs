@@ -38,8 +38,9 @@ namespace USBMSR_Utility.Tests
             finally
             {
                 domain.DoCallBack(Stop);
+                // The domain is left loaded: Xlib keeps one process-wide error handler, and it may
+                // be the one that this domain's WinForms set.
                 sFailure = (string)domain.GetData("failure");
-                AppDomain.Unload(domain);
             }
             if (sFailure != null)
             {
@@ -67,6 +68,7 @@ namespace USBMSR_Utility.Tests
             string sExe = Path.Combine(ProgramFolder, "HIDMSR_Utility.exe");
             s_uiThread = new Thread(() => AppDomain.CurrentDomain.ExecuteAssembly(sExe));
             s_uiThread.SetApartmentState(ApartmentState.STA);
+            s_uiThread.IsBackground = true;
             s_uiThread.Start();
             WaitFor(() => Application.OpenForms.Count > 0 && Application.OpenForms[0].IsHandleCreated, 20000);
             s_form = (Form2)Application.OpenForms[0];
