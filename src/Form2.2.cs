@@ -20,7 +20,7 @@ namespace USBMSR_Utility
         private const int FIX_NUM = 31;
         // The settings that Update writes and Restore reads: FIX_NUM strings and 40 output-mode values.
         private const int TOTAL_FIX_CONFIG_NUM = 71;
-        private const string USBMSR_TITLE = "HIDMSR-20 Utility";
+        private const string USBMSR_TITLE = "USBMSR Utility";
 
         private CSpecifiedHidMSR ohidMsr = null;
         // The config textbox last clicked, which the keyboard panels write back into.

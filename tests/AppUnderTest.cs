@@ -72,7 +72,8 @@ namespace USBMSR_Utility.Tests
             s_uiThread.Start();
             WaitFor(() => Application.OpenForms.Count > 0 && Application.OpenForms[0].IsHandleCreated, 20000);
             s_form = (Form2)Application.OpenForms[0];
-            WaitFor(() => Ui(() => Text("stlabMsg")) != string.Empty, 20000);
+            // Form2_Load sets m_txtbox once it has connected.
+            WaitFor(() => Ui(() => Get<TextBox>("m_txtbox")) != null, 20000);
         }
 
         private static void Stop()

@@ -54,7 +54,7 @@ namespace USBMSR_Utility.Tests
         {
             Run(() =>
             {
-                Assert.Equal("HIDMSR-20 Utility|OK", ClickIntoDialog("aboutToolStripMenuItem", true));
+                Assert.Equal("USBMSR Utility|OK", ClickIntoDialog("aboutToolStripMenuItem", true));
                 Click("tlitemExit");
                 WaitFor(() => Application.OpenForms.Count == 0, 5000);
             });
