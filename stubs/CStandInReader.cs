@@ -21,6 +21,7 @@ namespace CUSBLib
         // Long enough for a key-map part: report ID, code, part number and 128 bytes.
         public const int FEATURE_REPORT_LEN = 3 + CMsrKeyboardModeCmd.KEY_MAP_PART_LEN;
         private const byte ERASED = 0xFF;
+        private static readonly byte[] VERSION_BYTES = Encoding.ASCII.GetBytes(FIRMWARE_VERSION);
 
         public static readonly CStandInReader Reader = new CStandInReader();
 
@@ -101,7 +102,6 @@ namespace CUSBLib
         {
             byte bCode = arrbCmd[1];
             int iSlot = bCode - CMsrKeyboardModeCmd.SET_STRING_FIRST;
-            byte[] arrbVersion = Encoding.ASCII.GetBytes(FIRMWARE_VERSION);
 
             if (arrbCmd[0] != CMsrKeyboardModeCmd.REPORT_ID)
             {
@@ -111,7 +111,7 @@ namespace CUSBLib
             switch (bCode)
             {
                 case CMsrKeyboardModeCmd.GET_FIRMWARE_VERSION:
-                    Reply(bCode, new byte[] { (byte)arrbVersion.Length }, arrbVersion);
+                    Reply(bCode, new byte[] { (byte)VERSION_BYTES.Length }, VERSION_BYTES);
                     break;
                 case CMsrKeyboardModeCmd.GET_PACKAGE_PREFIX:
                     for (int i = 0; i < m_arrbStrings.Length; i++)
