@@ -16,6 +16,7 @@ namespace USBMSR_Utility.Tests
     {
         private static Form2 s_form;
         private static Thread s_uiThread;
+        private static readonly ManualResetEvent s_shown = new ManualResetEvent(false);
 
         public static string ProgramFolder
         {
@@ -66,14 +67,30 @@ namespace USBMSR_Utility.Tests
         private static void Start()
         {
             string sExe = Path.Combine(ProgramFolder, "HIDMSR_Utility.exe");
-            s_uiThread = new Thread(() => AppDomain.CurrentDomain.ExecuteAssembly(sExe));
+            s_uiThread = new Thread(() =>
+            {
+                Application.Idle += OnFirstIdle;
+                AppDomain.CurrentDomain.ExecuteAssembly(sExe);
+            });
             s_uiThread.SetApartmentState(ApartmentState.STA);
             s_uiThread.IsBackground = true;
             s_uiThread.Start();
-            WaitFor(() => Application.OpenForms.Count > 0 && Application.OpenForms[0].IsHandleCreated, 20000);
+            if (!s_shown.WaitOne(20000))
+            {
+                throw new TimeoutException();
+            }
             s_form = (Form2)Application.OpenForms[0];
-            // Form2_Load sets m_txtbox once it has connected.
-            WaitFor(() => Ui(() => Get<TextBox>("m_txtbox")) != null, 20000);
+        }
+
+        /// <summary>
+        /// While Mono waits for a new window to be mapped, before Form2 is shown, it runs the calls
+        /// queued to the form, so a test step must not be queued before then. Idle is first raised
+        /// by the loop of Application.Run, once Form2 has loaded and been shown.
+        /// </summary>
+        private static void OnFirstIdle(object sender, EventArgs e)
+        {
+            Application.Idle -= OnFirstIdle;
+            s_shown.Set();
         }
 
         private static void Stop()
