@@ -16,7 +16,7 @@ namespace USBMSR_Utility.Tests
     {
         private static Form2 s_form;
         private static Thread s_uiThread;
-        private static readonly ManualResetEvent s_shown = new ManualResetEvent(false);
+        private static volatile bool s_blShown;
 
         public static string ProgramFolder
         {
@@ -75,10 +75,7 @@ namespace USBMSR_Utility.Tests
             s_uiThread.SetApartmentState(ApartmentState.STA);
             s_uiThread.IsBackground = true;
             s_uiThread.Start();
-            if (!s_shown.WaitOne(20000))
-            {
-                throw new TimeoutException();
-            }
+            WaitFor(() => s_blShown, 20000);
             s_form = (Form2)Application.OpenForms[0];
         }
 
@@ -90,7 +87,7 @@ namespace USBMSR_Utility.Tests
         private static void OnFirstIdle(object sender, EventArgs e)
         {
             Application.Idle -= OnFirstIdle;
-            s_shown.Set();
+            s_blShown = true;
         }
 
         private static void Stop()
