@@ -14,9 +14,8 @@ namespace USBMSR_Utility.Tests
     /// </summary>
     public static class App
     {
-        private static Form2 s_form;
+        private static volatile Form2 s_form;
         private static Thread s_uiThread;
-        private static volatile bool s_blShown;
 
         public static string ProgramFolder
         {
@@ -75,19 +74,19 @@ namespace USBMSR_Utility.Tests
             s_uiThread.SetApartmentState(ApartmentState.STA);
             s_uiThread.IsBackground = true;
             s_uiThread.Start();
-            WaitFor(() => s_blShown, 20000);
-            s_form = (Form2)Application.OpenForms[0];
+            WaitFor(() => s_form != null, 20000);
         }
 
         /// <summary>
         /// While Mono waits for a new window to be mapped, before Form2 is shown, it runs the calls
         /// queued to the form, so a test step must not be queued before then. Idle is first raised
-        /// by the loop of Application.Run, once Form2 has loaded and been shown.
+        /// by the loop of Application.Run, once Form2 has loaded and been shown; only then is the
+        /// form handed to the tests.
         /// </summary>
         private static void OnFirstIdle(object sender, EventArgs e)
         {
             Application.Idle -= OnFirstIdle;
-            s_blShown = true;
+            s_form = (Form2)Application.OpenForms[0];
         }
 
         private static void Stop()
