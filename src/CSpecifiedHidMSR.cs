@@ -411,9 +411,8 @@ namespace USBMSR_Utility
                     arrVal[i] = sCutString;
                 }
             }
-            // When the file is empty, StringSpilt returns null and this line throws
-            // NullReferenceException.
-            if (arrVal.Length == iNeedNum)
+            // An empty file gives no lines, and StringSpilt returns null for it.
+            if (arrVal != null && arrVal.Length == iNeedNum)
             {
                 // This padding never runs: the loop above leaves i equal to arrVal.Length, and the
                 // outer test makes that equal to iNeedNum.

@@ -369,8 +369,8 @@ namespace USBMSR_Utility
         /// Loads a settings file into the form. The file must hold at least 72 fields, read by
         /// position in exactly the order tlitemSaveAs_Click writes them: 9 general, 21 ISO, 21 AAM,
         /// 7 JIS2 and 14 IBut (9 + 21 + 21 + 7 + 14 = 72). If a field is added, moved or removed
-        /// here, the save routine and ciSequenceNum must change with it, or every later field lands
-        /// in the wrong control.
+        /// here, the save routine, ciSequenceNum and the list of numeric fields must change with it,
+        /// or every later field lands in the wrong control.
         /// </summary>
         private bool OpenMapFile(string sPath, string sDelimiter)
         {
@@ -395,6 +395,13 @@ namespace USBMSR_Utility
             catch (Exception)
             {
                 blRes = false;
+            }
+
+            // Every numeric field is parsed before any control is touched, so a file with text
+            // where a number belongs fails as a whole and leaves the form as it was.
+            foreach (int tiIdx in new int[] { 4, 5, 6, 7, 24, 25, 26, 27, 28, 29, 45, 46, 47, 48, 49, 50, 56, 57, 66, 67, 68, 69, 70, 71 })
+            {
+                blRes = blRes && int.TryParse(tarrTemp[tiIdx], out tiData);
             }
 
             // The length check comes before any indexing, so tarrTemp[i++] stays inside the array

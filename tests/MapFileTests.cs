@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using static USBMSR_Utility.Tests.App;
@@ -70,7 +71,8 @@ namespace USBMSR_Utility.Tests
                 string sPath = NewMapPath();
 
                 ChangeFields("kept", 1, 20);
-                foreach (string sContent in new string[] { "PackagePrefix:a\r\nPackageSuffix:b\r\n", "" })
+                string sNotANumber = string.Join("\r\n", new string[71].Select(s => "Field:1")) + "\r\nIButRemOO:x";
+                foreach (string sContent in new string[] { "PackagePrefix:a\r\nPackageSuffix:b\r\n", "", sNotANumber })
                 {
                     File.WriteAllText(sPath, sContent);
                     Ui(() => Get<OpenFileDialog>("openFileDlg").FileName = sPath);
