@@ -50,9 +50,9 @@ namespace USBMSR_Utility
         private void txtbox_KeyPress(object sender, KeyPressEventArgs e)
         {
 
-            // Convert.ToByte throws OverflowException for a character above 255, such as many
-            // Japanese IME characters.
-            Byte key = Convert.ToByte(e.KeyChar);
+            // A character above 255, such as most Japanese IME characters, is typed normally;
+            // Convert.ToByte would throw OverflowException for it.
+            Byte key = (e.KeyChar > 255) ? (Byte)0 : Convert.ToByte(e.KeyChar);
             if ((key == 13) | (key == 32))
             {
                 if (ProcessKeypress(sender as TextBox, key))

@@ -96,6 +96,8 @@ namespace USBMSR_Utility.Tests
                 Raise("txtISOTK1Prefix", "KeyPress", kpeSpace);
                 Assert.Equal("a<Enter><SP>b", Ui(() => Text("txtISOTK1Prefix")));
                 Assert.Equal('\0', kpeEnter.KeyChar);
+                Raise("txtISOTK1Prefix", "KeyPress", new KeyPressEventArgs('\u3042'));
+                Assert.Equal("a<Enter><SP>b", Ui(() => Text("txtISOTK1Prefix")));
                 Raise("nudISOTK1SC", "KeyPress", new KeyPressEventArgs(' '));
             });
         }
