@@ -610,8 +610,6 @@ namespace USBMSR_Utility
 
             bool bl_result = false;
 
-            // The defaults apply only to the displayed radios if GetMSRSetting fails, since the
-            // result is only reported afterwards.
             bool bl_KB =false;
             bool bl_PwOn=false;
             bool bl_BpOn=false;
@@ -627,37 +625,41 @@ namespace USBMSR_Utility
                 return;
             }
 
-            if (bl_KB)
+            // The radios keep what they showed when the reader could not be read.
+            if (bl_result)
             {
-                rdbKB.Checked = true;
-                rdbHID.Checked= false;
-            }
-            else
-            {
-                rdbKB.Checked = false;
-                rdbHID.Checked = true;
-            }
+                if (bl_KB)
+                {
+                    rdbKB.Checked = true;
+                    rdbHID.Checked= false;
+                }
+                else
+                {
+                    rdbKB.Checked = false;
+                    rdbHID.Checked = true;
+                }
 
-            if (bl_PwOn)
-            {
-                rdbPwON.Checked = true;
-                rdbPwOFF.Checked = false;
-            }
-            else
-            {
-                rdbPwON.Checked = false;
-                rdbPwOFF.Checked = true;
-            }
+                if (bl_PwOn)
+                {
+                    rdbPwON.Checked = true;
+                    rdbPwOFF.Checked = false;
+                }
+                else
+                {
+                    rdbPwON.Checked = false;
+                    rdbPwOFF.Checked = true;
+                }
 
-            if (bl_BpOn)
-            {
-                rdbBpOFF.Checked = false;
-                rdbBpON.Checked = true;
-            }
-            else
-            {
-                rdbBpOFF.Checked = true;
-                rdbBpON.Checked = false;
+                if (bl_BpOn)
+                {
+                    rdbBpOFF.Checked = false;
+                    rdbBpON.Checked = true;
+                }
+                else
+                {
+                    rdbBpOFF.Checked = true;
+                    rdbBpON.Checked = false;
+                }
             }
 
             WorkProgress(false);
@@ -743,9 +745,9 @@ namespace USBMSR_Utility
                     reTry++;
                     Thread.Sleep(iSleep);
 
-                    // Inside the retry loop the result is always set to true, whatever
-                    // SetMSRSetting returned.
-                    bl_result = true;
+                    // A mode change takes the reader off the bus, so a failed write counts as done
+                    // then; a failed write under the same mode stays a failure.
+                    bl_result = bl_result || (bl_KB != (UsbHidPort.Product_ID == KB_MODE));
                 }
                 // Reconnects through the same path as the toolbar button, which picks the other
                 // mode ID if the old one is gone.

@@ -62,7 +62,10 @@ namespace USBMSR_Utility.Tests
                 {
                     Assert.Equal("[KB], VID:4660, PID:40961", Text("stlabID"));
                     Assert.True(Get<TextBox>("txtPackagePrefix").Enabled);
+                    ((CUSBLib.CHidUsb)Get<CUSBLib.UsbHidPort>("UsbHidPort").SpecifiedUsbhid).DisabledDevice();
                 });
+                Click("btnSetMSR");
+                Assert.Equal("Set MSR[failure]", Ui(() => Text("stlabMsg")));
             });
         }
 
