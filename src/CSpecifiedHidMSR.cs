@@ -776,6 +776,13 @@ namespace USBMSR_Utility
                         }
                     }
                 }
+                // A failed get-prefix command counts one error; its fixed strings stay null and the
+                // output-mode fields still start after them.
+                if (iGetFeaturePosition < iFixNum)
+                {
+                    iRestoreError++;
+                    iGetFeaturePosition = iFixNum;
+                }
             }
 
             stMSROutputDetail msroo;
@@ -1258,8 +1265,8 @@ namespace USBMSR_Utility
         /// <summary>
         /// Turns a get-feature reply into text. GetCmdInfo, given the command code at byte 1,
         /// supplies the offset of the length byte and the offset where the value starts. The method
-        /// returns true even when the value is empty or the byte-to-symbol conversion fails; only a
-        /// null reply gives false.
+        /// returns true even when the value is empty; a null reply or a failed byte-to-symbol
+        /// conversion gives false.
         /// </summary>
         private bool ReplaceGetFeatureWithSymbol(byte[] arrbGetfea, bool blTransSymbo, out string sFeatureStr)
         {
@@ -1294,9 +1301,9 @@ namespace USBMSR_Utility
                 }
                 i++;
             }
-            // A length of zero, or no length offset from GetCmdInfo, leaves sFeatureStr empty.
-            // blresult is overwritten with true just below, so a failed ByteArrayTransString is
-            // not reported.
+            // A length of zero, or no length offset from GetCmdInfo, leaves sFeatureStr empty and
+            // gives true; a failed ByteArrayTransString gives false.
+            blresult = true;
             if (iValueLen > 0 && iStartPosition > -1)
             {
                 if (blTransSymbo)
@@ -1308,7 +1315,6 @@ namespace USBMSR_Utility
                     sFeatureStr = System.Text.Encoding.ASCII.GetString(arrbGetfea, iStartPosition, iValueLen);
                 }
             }
-            blresult = true;
             arrbGetfea = null;
             return blresult;
         }

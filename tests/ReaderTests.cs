@@ -125,13 +125,14 @@ namespace USBMSR_Utility.Tests
         }
 
         [Fact]
-        public void RestoreOnAClosedHandleCountsTheOutputModeError()
+        public void RestoreOnAClosedHandleCountsBothFailedCommands()
         {
             Run(() =>
             {
                 Ui(() => ((CUSBLib.CHidUsb)Get<CUSBLib.UsbHidPort>("UsbHidPort").SpecifiedUsbhid).DisabledDevice());
                 Click("btnRestore");
-                Assert.Equal("1 error,[Restore].", Ui(() => Text("stlabMsg")));
+                Assert.Equal("2 error,[Restore].", Ui(() => Text("stlabMsg")));
+                Assert.Equal("", Ui(() => Text("txtPackagePrefix")));
             });
         }
 
