@@ -25,7 +25,7 @@ namespace USBMSR_Utility
 
         /// <summary>
         /// Fills the combo box with the names of *.KEY files in baseDir, upper-cased and without
-        /// the extension. ENGLISH is chosen when any name contains ENGLISH; otherwise the first
+        /// the extension. ENGLISH is chosen when there is a file of that name; otherwise the first
         /// item is chosen.
         /// </summary>
         public void InitialLanuageItems(string baseDir, ComboBox cobx)
@@ -54,7 +54,7 @@ namespace USBMSR_Utility
                 {
                     sFileNoExtPart = tFilePath.Substring(iStatPostion, iSearchCnt);
                     cobx.Items.Add(sFileNoExtPart);
-                    if (sFileNoExtPart.IndexOf("ENGLISH") > -1)
+                    if (sFileNoExtPart.Equals("ENGLISH"))
                     {
                         blEnglish = true;
                     }
@@ -63,8 +63,6 @@ namespace USBMSR_Utility
 
             if (blEnglish)
             {
-                // Setting Text selects the item "ENGLISH" only if that exact name exists. For a
-                // file such as "US_ENGLISH" the text is set without any item being selected.
                 cobx.Text = "ENGLISH";
             }
             else
@@ -214,7 +212,7 @@ namespace USBMSR_Utility
         /// <summary>
         /// Boxes named with "SC" or "LEN" and "TK1", "TK2" or "TK3" are clamped to 76, 37 and 104.
         /// An SC value too large resets to 1, and a LEN value too large is capped at the limit. An
-        /// empty value counts as 1. The SC branches set the value but still return false.
+        /// empty value counts as 1.
         /// </summary>
         private bool SetNumericUpDownFromSaveInfo(object obx, string sval)
         {
@@ -248,6 +246,7 @@ namespace USBMSR_Utility
                     // ArgumentOutOfRangeException. Values such as 0 or negatives are not checked
                     // here.
                     nud.Value = inum;
+                    ret = true;
                 }
                 else if (str.IndexOf("TK2") > -1)
                 {
@@ -256,6 +255,7 @@ namespace USBMSR_Utility
                         inum = 1;
                     }
                     nud.Value = inum;
+                    ret = true;
                 }
                 else if (str.IndexOf("TK3") > -1)
                 {
@@ -264,6 +264,7 @@ namespace USBMSR_Utility
                         inum = 1;
                     }
                     nud.Value = inum;
+                    ret = true;
                 }
                 else
                 {
@@ -518,8 +519,9 @@ namespace USBMSR_Utility
 
         /// <summary>
         /// Handles lines with a comma and no '='. The value after the last comma is the input
-        /// character. The code id is the run of decimal digits that ends just before the comma. For
-        /// example, "KEY12,65" gives code id 12 and input character 65.
+        /// character. The code id is the run of decimal digits, or of hex digits after "&amp;H", that
+        /// ends just before the comma. For example, "KEY12,65" gives code id 12 and input character
+        /// 65, and "&amp;H0A,103" gives code id 10.
         /// </summary>
         private bool TokenCmaSymbol(string sKeyMapLine, out byte bCi, out byte bIi)
         {
@@ -566,9 +568,8 @@ namespace USBMSR_Utility
                 bIi = Convert.ToByte(iIIResult);
             }
 
-            // Only the characters '0' to '9' are collected, scanning back from the comma. Hex
-            // letters stop the scan even when "&H" was seen, so a hex code id is parsed only from
-            // its trailing digits in base 16.
+            // The characters '0' to '9' are collected, scanning back from the comma, and after
+            // "&H" the hex letters 'A' to 'F' too; the line is upper-cased already.
             s2 = sKeyMapLine.Substring(0, iDeterminationPosition - 1);
             iPosition = s2.IndexOf("&H");
             arrString = System.Text.Encoding.ASCII.GetBytes(s2);
@@ -578,7 +579,7 @@ namespace USBMSR_Utility
 
             for (int iLoop = iSpiltLen; iLoop >= 0; iLoop--)
             {
-                if (arrString[iLoop] < 48 || arrString[iLoop] > 57)
+                if ((arrString[iLoop] < 48 || arrString[iLoop] > 57) && (iPosition < 0 || arrString[iLoop] < 65 || arrString[iLoop] > 70))
                 {
                     break;
                 }

@@ -595,6 +595,7 @@ namespace USBMSR_Utility
                 Process proc = new Process();
                 proc.StartInfo.FileName = "notepad.exe";
                 proc.Start();
+                proc.Dispose();
 
             }
             else if (UsbHidPort.Product_ID == HID_MODE)

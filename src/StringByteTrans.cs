@@ -129,8 +129,7 @@ namespace USBMSR_Utility
             }
             
             // Scanning stops at the third 0x00; only the first zero sets the end, one byte before
-            // it. A zero right at startIdx keeps endIdx equal to startIdx, so that single byte is
-            // still converted.
+            // it. A zero right at startIdx keeps endIdx equal to startIdx and means an empty field.
             for (int i = startIdx;i<iSize; i++) 
             {
                 if (arrData[i] == 0x00) 
@@ -155,7 +154,7 @@ namespace USBMSR_Utility
             {
                 endIdx = iSize - 1;
             }
-            return ByteArrayTransString(arrData, startIdx, endIdx - startIdx + 1, out outStr);
+            return ByteArrayTransString(arrData, startIdx, (arrData[endIdx] == 0x00) ? 0 : endIdx - startIdx + 1, out outStr);
         }
 
         public string ReplaceWithString(byte bval) 
