@@ -398,14 +398,15 @@ namespace USBMSR_Utility
             }
 
             // Every numeric field is parsed before any control is touched, so a file with text
-            // where a number belongs fails as a whole and leaves the form as it was.
+            // where a number belongs fails as a whole and leaves the form as it was. ReadSaveInfo
+            // gives true only for exactly ciSequenceNum fields, so these indexes stay inside.
             foreach (int tiIdx in new int[] { 4, 5, 6, 7, 24, 25, 26, 27, 28, 29, 45, 46, 47, 48, 49, 50, 56, 57, 66, 67, 68, 69, 70, 71 })
             {
                 blRes = blRes && int.TryParse(tarrTemp[tiIdx], out tiData);
             }
 
-            // The length check comes before any indexing, so tarrTemp[i++] stays inside the array
-            // for all 72 reads. A false result leaves the form exactly as it was.
+            // The length check comes before any control is set, so tarrTemp[i++] stays inside the
+            // array for all 72 reads. A false result leaves the form exactly as it was.
             if (blRes && tarrTemp.Length >= ciSequenceNum)
             {
                 txtPackagePrefix.Text = tarrTemp[i++];
