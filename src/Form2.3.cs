@@ -212,79 +212,78 @@ namespace USBMSR_Utility
                 cboIButRemOO.SelectedIndex = iItem;
 
             iItem = Convert.ToInt32(sget[i++]);
-            // The upper bound is exclusive, so a value equal to the control's Maximum is ignored
-            // even though the control would accept it.
-            if ((iItem >= nudIButAttSC.Minimum) && (iItem < nudIButAttSC.Maximum))
+            // A value outside the control's Minimum and Maximum is ignored, as in OpenMapFile.
+            if ((iItem >= nudIButAttSC.Minimum) && (iItem <= nudIButAttSC.Maximum))
                 nudIButAttSC.Value = iItem;
 
             iItem = Convert.ToInt32(sget[i++]);
-            if ((iItem >= nudIButAttLen.Minimum) && (iItem < nudIButAttLen.Maximum))
+            if ((iItem >= nudIButAttLen.Minimum) && (iItem <= nudIButAttLen.Maximum))
                 nudIButAttLen.Value = iItem;
 
             iItem = Convert.ToInt32(sget[i++]);
-            if ((iItem >= nudIButRemSC.Minimum) && (iItem < nudIButRemSC.Maximum))
+            if ((iItem >= nudIButRemSC.Minimum) && (iItem <= nudIButRemSC.Maximum))
                 nudIButRemSC.Value = iItem;
 
             iItem = Convert.ToInt32(sget[i++]);
-            if ((iItem >= nudIButRemLen.Minimum) && (iItem < nudIButRemLen.Maximum))
+            if ((iItem >= nudIButRemLen.Minimum) && (iItem <= nudIButRemLen.Maximum))
                 nudIButRemLen.Value = iItem;
 
             iItem = Convert.ToInt32(sget[i++]);
-            if ((iItem >= nudISOTK1SC.Minimum) && (iItem < nudISOTK1SC.Maximum))
+            if ((iItem >= nudISOTK1SC.Minimum) && (iItem <= nudISOTK1SC.Maximum))
                 nudISOTK1SC.Value = iItem;
 
             iItem = Convert.ToInt32(sget[i++]);
-            if ((iItem >= nudISOTK1Len.Minimum) && (iItem < nudISOTK1Len.Maximum))
+            if ((iItem >= nudISOTK1Len.Minimum) && (iItem <= nudISOTK1Len.Maximum))
                 nudISOTK1Len.Value = iItem;
 
             iItem = Convert.ToInt32(sget[i++]);
-            if ((iItem >= nudISOTK2SC.Minimum) && (iItem < nudISOTK2SC.Maximum))
+            if ((iItem >= nudISOTK2SC.Minimum) && (iItem <= nudISOTK2SC.Maximum))
                 nudISOTK2SC.Value = iItem;
 
             iItem = Convert.ToInt32(sget[i++]);
-            if ((iItem >= nudISOTK2Len.Minimum) && (iItem < nudISOTK2Len.Maximum))
+            if ((iItem >= nudISOTK2Len.Minimum) && (iItem <= nudISOTK2Len.Maximum))
                 nudISOTK2Len.Value = iItem;
 
 
             iItem = Convert.ToInt32(sget[i++]);
-            if ((iItem >= nudISOTK3SC.Minimum) && (iItem < nudISOTK3SC.Maximum))
+            if ((iItem >= nudISOTK3SC.Minimum) && (iItem <= nudISOTK3SC.Maximum))
                 nudISOTK3SC.Value = iItem;
 
             iItem = Convert.ToInt32(sget[i++]);
-            if ((iItem >= nudISOTK3Len.Minimum) && (iItem < nudISOTK3Len.Maximum))
+            if ((iItem >= nudISOTK3Len.Minimum) && (iItem <= nudISOTK3Len.Maximum))
                 nudISOTK3Len.Value = iItem;
 
             iItem = Convert.ToInt32(sget[i++]);
-            if ((iItem >= nudAAMTK1SC.Minimum) && (iItem < nudAAMTK1SC.Maximum))
+            if ((iItem >= nudAAMTK1SC.Minimum) && (iItem <= nudAAMTK1SC.Maximum))
                 nudAAMTK1SC.Value = iItem;
 
             iItem = Convert.ToInt32(sget[i++]);
-            if ((iItem >= nudAAMTK1Len.Minimum) && (iItem < nudAAMTK1Len.Maximum))
+            if ((iItem >= nudAAMTK1Len.Minimum) && (iItem <= nudAAMTK1Len.Maximum))
                 nudAAMTK1Len.Value = iItem;
 
 
             iItem = Convert.ToInt32(sget[i++]);
-            if ((iItem >= nudAAMTK2SC.Minimum) && (iItem < nudAAMTK2SC.Maximum))
+            if ((iItem >= nudAAMTK2SC.Minimum) && (iItem <= nudAAMTK2SC.Maximum))
                 nudAAMTK2SC.Value = iItem;
 
             iItem = Convert.ToInt32(sget[i++]);
-            if ((iItem >= nudAAMTK2Len.Minimum) && (iItem < nudAAMTK2Len.Maximum))
+            if ((iItem >= nudAAMTK2Len.Minimum) && (iItem <= nudAAMTK2Len.Maximum))
                 nudAAMTK2Len.Value = iItem;
 
             iItem = Convert.ToInt32(sget[i++]);
-            if ((iItem >= nudAAMTK3SC.Minimum) && (iItem < nudAAMTK3SC.Maximum))
+            if ((iItem >= nudAAMTK3SC.Minimum) && (iItem <= nudAAMTK3SC.Maximum))
                 nudAAMTK3SC.Value = iItem;
 
             iItem = Convert.ToInt32(sget[i++]);
-            if ((iItem >= nudAAMTK3Len.Minimum) && (iItem < nudAAMTK3Len.Maximum))
+            if ((iItem >= nudAAMTK3Len.Minimum) && (iItem <= nudAAMTK3Len.Maximum))
                 nudAAMTK3Len.Value = iItem;
 
             iItem = Convert.ToInt32(sget[i++]);
-            if ((iItem >= nudJIS2SC.Minimum) && (iItem < nudJIS2SC.Maximum))
+            if ((iItem >= nudJIS2SC.Minimum) && (iItem <= nudJIS2SC.Maximum))
                 nudJIS2SC.Value = iItem;
 
             iItem = Convert.ToInt32(sget[i++]);
-            if ((iItem >= nudJIS2Len.Minimum) && (iItem < nudJIS2Len.Maximum))
+            if ((iItem >= nudJIS2Len.Minimum) && (iItem <= nudJIS2Len.Maximum))
                 nudJIS2Len.Value = iItem;
 
             // The error count is used in the message, e.g. res 3 gives "3 error,[Restore].".

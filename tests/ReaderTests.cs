@@ -93,6 +93,7 @@ namespace USBMSR_Utility.Tests
                     Get<ComboBox>("cboTK2DecodeMode").SelectedIndex = 2;
                     Get<ComboBox>("cboOutputOrder").SelectedIndex = 0;
                     Get<NumericUpDown>("nudAAMTK3Len").Value = 79;
+                    Get<NumericUpDown>("nudISOTK1Len").Value = 40;
                 });
                 Click("btnRestore");
                 Ui(() =>
@@ -105,6 +106,7 @@ namespace USBMSR_Utility.Tests
                     Assert.Equal(1, Get<ComboBox>("cboTK2DecodeMode").SelectedIndex);
                     Assert.Equal(4, Get<ComboBox>("cboOutputOrder").SelectedIndex);
                     Assert.Equal(50, Get<NumericUpDown>("nudAAMTK3Len").Value);
+                    Assert.Equal(76, Get<NumericUpDown>("nudISOTK1Len").Value);
                 });
             });
         }
