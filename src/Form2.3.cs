@@ -12,8 +12,8 @@ namespace USBMSR_Utility
     public partial class Form2 : Form
     {
         /// <summary>
-        /// Opens the on-screen English keyboard on a copy of the last clicked textbox, so its text,
-        /// length limit and selection carry over; nothing is written back until OK.
+        /// Opens the on-screen English or Japanese keyboard on a copy of the last clicked textbox,
+        /// so its text, length limit and selection carry over; nothing is written back until OK.
         /// </summary>
         private void btnKeyboard_Click(object sender, EventArgs e)
         {
@@ -25,6 +25,10 @@ namespace USBMSR_Utility
                 txtKeyboard.MaxLength = m_txtbox.MaxLength;
                 txtKeyboard.SelectionStart = m_txtbox.SelectionStart;
                 txtKeyboard.SelectionLength = m_txtbox.SelectionLength;
+                txtJPKeyboard.Text = m_txtbox.Text;
+                txtJPKeyboard.MaxLength = m_txtbox.MaxLength;
+                txtJPKeyboard.SelectionStart = m_txtbox.SelectionStart;
+                txtJPKeyboard.SelectionLength = m_txtbox.SelectionLength;
                 SwitchConfigDemoKeyboardVisible(false, false, true);
 
             }

@@ -61,7 +61,9 @@ namespace USBMSR_Utility.Tests
             {
                 Ui(() => Get<ComboBox>("cboLanguage").Text = "JAPANESE");
                 Assert.EndsWith("\\JAPANESE.key", Ui(() => Text("txtLangPath")));
+                Ui(() => Get<TextBox>("txtSucceed").Text = "ab");
                 Raise("txtSucceed", "Click", EventArgs.Empty);
+                Ui(() => Get<TextBox>("txtSucceed").SelectionStart = 2);
                 Click("btnKeyboard");
                 Ui(() =>
                 {
@@ -70,7 +72,7 @@ namespace USBMSR_Utility.Tests
                 });
                 ClickKey("plJpKeyboard", "btnJP105");
                 ClickKey("plJpKeyboard", "btnJP124");
-                Assert.Equal("<Yen><Ro>", Ui(() => Text("txtJPKeyboard")));
+                Assert.Equal("ab<Yen><Ro>", Ui(() => Text("txtJPKeyboard")));
                 Click("btnJPKbdClear");
                 Assert.Equal("", Ui(() => Text("txtJPKeyboard")));
                 ClickKey("plJpKeyboard", "btnJP25");
