@@ -2231,7 +2231,7 @@ namespace USBMSR_Utility
             // 
             this.txtLangPath.BackColor = System.Drawing.Color.White;
             this.txtLangPath.Location = new System.Drawing.Point(12, 327);
-            this.txtLangPath.MaxLength = FIX_NUM;
+            this.txtLangPath.MaxLength = 31;
             this.txtLangPath.Multiline = true;
             this.txtLangPath.Name = "txtLangPath";
             this.txtLangPath.ReadOnly = true;
@@ -2509,7 +2509,7 @@ namespace USBMSR_Utility
             this.btnUpdate.Location = new System.Drawing.Point(134, 394);
             this.btnUpdate.Name = "btnUpdate";
             this.btnUpdate.Size = new System.Drawing.Size(129, 26);
-            this.btnUpdate.TabIndex = TOTAL_FIX_CONFIG_NUM;
+            this.btnUpdate.TabIndex = 71;
             this.btnUpdate.Text = "Update";
             this.btnUpdate.UseVisualStyleBackColor = false;
             this.btnUpdate.Click += new System.EventHandler(this.btnUpdate_Click);
