@@ -322,7 +322,7 @@ namespace USBMSR_Utility
         {
             string sRelustInfo = string.Empty;
             string sObjectFieldName = string.Empty;
-            int iStartija = 0;
+            int iNameLen = 0;
             TextBox tbx;
             ComboBox cbx;
             NumericUpDown nud;
@@ -331,31 +331,31 @@ namespace USBMSR_Utility
             {
                 tbx = (TextBox)obx;
                 sObjectFieldName = tbx.Name;
-                iStartija = sObjectFieldName.Length - 3;
-                sRelustInfo = sObjectFieldName.Substring(3, iStartija) + sDelimeter + tbx.Text;
+                iNameLen = sObjectFieldName.Length - 3;
+                sRelustInfo = sObjectFieldName.Substring(3, iNameLen) + sDelimeter + tbx.Text;
             }
             else if (ty == typeof(ComboBox))
             {
                 cbx = (ComboBox)obx;
                 sObjectFieldName = cbx.Name;
-                iStartija = sObjectFieldName.Length - 3;
+                iNameLen = sObjectFieldName.Length - 3;
                 if (sObjectFieldName.Equals("cboLanguage"))
                 {
                     // For cboLanguage the start is 2 but the length is still Length-3.
                     // "cboLanguage" therefore saves as "oLanguag".
-                    sRelustInfo = sObjectFieldName.Substring(2, iStartija) + sDelimeter + cbx.Text;
+                    sRelustInfo = sObjectFieldName.Substring(2, iNameLen) + sDelimeter + cbx.Text;
                 }
                 else
                 {
-                    sRelustInfo = sObjectFieldName.Substring(3, iStartija) + sDelimeter + Convert.ToString(cbx.SelectedIndex);
+                    sRelustInfo = sObjectFieldName.Substring(3, iNameLen) + sDelimeter + Convert.ToString(cbx.SelectedIndex);
                 }
             }
             else if (ty == typeof(NumericUpDown))
             {
                 nud = (NumericUpDown)obx;
                 sObjectFieldName = nud.Name;
-                iStartija = sObjectFieldName.Length - 3;
-                sRelustInfo = sObjectFieldName.Substring(3, iStartija) + sDelimeter + Convert.ToString(nud.Value);
+                iNameLen = sObjectFieldName.Length - 3;
+                sRelustInfo = sObjectFieldName.Substring(3, iNameLen) + sDelimeter + Convert.ToString(nud.Value);
             }
             if (blAddNewLine)
             {
