@@ -81,7 +81,6 @@ namespace USBMSR_Utility
         public string[] getHistoryFileList(string sDir, string sFileName)
         {
             string tFilePath = string.Empty;
-            string tSourString = string.Empty;
             string tBuffer = string.Empty;
             tFilePath = CTextStreamReadWrite.CombineDirAndFile(sDir, sFileName);
             if (CTextStreamReadWrite.IsFileExist(tFilePath))
@@ -90,8 +89,7 @@ namespace USBMSR_Utility
                 tBuffer = ctsrw.Read();
                 if (tBuffer.Length > 0)
                 {
-                    tSourString = tBuffer;
-                    return tSourString.Split(new char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
+                    return tBuffer.Split(new char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
                 }
             }
             return null;
@@ -390,10 +388,9 @@ namespace USBMSR_Utility
             arrVal = null;
             ctsrw = new CTextStreamReadWrite(sPath);
             str = ctsrw.Read();
-            string temp = str;
             // Because empty entries are removed, blank lines are not counted. A file with a blank
             // line in the middle therefore fails the count check rather than shifting a value.
-            arrVal = StringSpilt(temp, new char[] { '\r', '\n' });
+            arrVal = StringSpilt(str, new char[] { '\r', '\n' });
             if (arrVal != null)
             {
                 for (i = 0; i < arrVal.Length; i++)
@@ -447,10 +444,9 @@ namespace USBMSR_Utility
             {
                 ctsrw = new CTextStreamReadWrite(sLanuagePath);
                 str = ctsrw.Read();
-                string temp = str;
                 // arrbKeyMap stays null when the file has no non-empty lines. UpdateLanuage checks
                 // for that null.
-                string[] arrSubByte = StringSpilt(temp, new char[] { '\r', '\n' });
+                string[] arrSubByte = StringSpilt(str, new char[] { '\r', '\n' });
                 if (arrSubByte != null)
                 {
                     arrbKeyMap = new byte[iLanuageCount];
@@ -471,11 +467,7 @@ namespace USBMSR_Utility
                     }
                 }
 
-                // Both branches return true. A short map is accepted just as a full one is.
-                if (arcount == iLanuageCount)
-                {
-                    return true;
-                }
+                // A short map is accepted just as a full one is.
                 return true;
             }
             catch (Exception err)
@@ -497,13 +489,11 @@ namespace USBMSR_Utility
             int iDeterminationPosition = -1;
             int iTokenStrPosition = -1;
 
-            string sUpper = string.Empty;
             if (sKeyMapLine.Length == 0)
             {
                 return false;
             }
-            sUpper = sKeyMapLine.ToUpper();
-            sKeyMapLine = sUpper;
+            sKeyMapLine = sKeyMapLine.ToUpper();
             iDeterminationPosition = sKeyMapLine.LastIndexOf('=');
             iTokenStrPosition = sKeyMapLine.LastIndexOf(",");
             if (iDeterminationPosition > -1 && iTokenStrPosition > -1)
@@ -637,8 +627,7 @@ namespace USBMSR_Utility
             bCi = 0;
             bIi = 0;
 
-            s1 = sKeyMapLine.ToUpper();
-            sKeyMapLine = s1;
+            sKeyMapLine = sKeyMapLine.ToUpper();
             iDeterminationPositionE = sKeyMapLine.LastIndexOf('=');
             iDeterminationPositionJ = sKeyMapLine.LastIndexOf(",");
             iDeterminationPositionE++;
@@ -719,7 +708,7 @@ namespace USBMSR_Utility
         {
             int icnt = 0;
             UpdateSetFeature(oUsb, m_KBCmd.CMD_setModeReaderBuzzer(blMode, blPower, blBeep), ref icnt);
-            return (icnt == 0) ? true : false;
+            return icnt == 0;
         }
 
         /// <summary>
@@ -1147,7 +1136,7 @@ namespace USBMSR_Utility
                     //if 13 byte 0xff will be out,result=true.
                     for (int i = 0; i < arr.Length; i++)
                     {
-                        if (arr[i] == (byte)0xFF)
+                        if (arr[i] == 0xFF)
                         {
                             ilatencyCount++;
                         }
@@ -1292,7 +1281,7 @@ namespace USBMSR_Utility
             // Thirty or more 0xFF bytes end the method with true and an empty string.
             for (int i = iStartPosition; i < arrbGetfea.Length; i++)
             {
-                if (arrbGetfea[i] == (byte)0xFF)
+                if (arrbGetfea[i] == 0xFF)
                 {
                     iCounter++;
                 }
