@@ -388,8 +388,8 @@ namespace USBMSR_Utility
             arrVal = null;
             ctsrw = new CTextStreamReadWrite(sPath);
             str = ctsrw.Read();
-            // Because empty entries are removed, blank lines are not counted. A file with a blank
-            // line in the middle therefore fails the count check rather than shifting a value.
+            // Because empty entries are removed, blank lines are not counted, so a blank line
+            // neither fails the count check nor shifts a value.
             arrVal = StringSpilt(str, new char[] { '\r', '\n' });
             if (arrVal != null)
             {
