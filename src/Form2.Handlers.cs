@@ -387,8 +387,8 @@ namespace USBMSR_Utility
             ssave[i++] = txtIButSS.Text;
             ssave[i++] = txtIButES.Text;
 
-            ssave[i++] = cboIButAttOO.SelectedIndex.ToString(); ;
-            ssave[i++] = cboIButRemOO.SelectedIndex.ToString(); ;
+            ssave[i++] = cboIButAttOO.SelectedIndex.ToString();
+            ssave[i++] = cboIButRemOO.SelectedIndex.ToString();
 
             // decimal.ToString uses the current culture, but these values are whole numbers, e.g.
             // "12".
@@ -503,7 +503,6 @@ namespace USBMSR_Utility
         private void UsbHidPort_OnDataRecieved(object sender, DataRecievedEventArgs args)
         {
             string sbuff = string.Empty;
-            string sBuff2 = string.Empty;
             Int32 i = 0;
             
 
@@ -525,10 +524,9 @@ namespace USBMSR_Utility
                 // Non-ASCII bytes decode as '?'.
                 sbuff = Encoding.ASCII.GetString(args.data, 1, i);
                                
-                   // NUL padding becomes spaces so the TextBox does not cut the text at the first
-                   // NUL.
-                   sBuff2 = sbuff.Replace('\x00', ' ');
-                txtDemo.Text += sBuff2;
+                // NUL padding becomes spaces so the TextBox does not cut the text at the first
+                // NUL.
+                txtDemo.Text += sbuff.Replace('\x00', ' ');
                 
             }
            
@@ -909,7 +907,7 @@ namespace USBMSR_Utility
         /// </summary>
         private void JPKbd_Click(object sender, EventArgs e)
         {
-            String ssd = "btnJP";
+            String sBtnPrefix = "btnJP";
             Int32 iIndex=-1;
             
             bool bl = false;
@@ -929,7 +927,7 @@ namespace USBMSR_Utility
                 return;
             }
 
-            bl = GetButtonNumber(btn.Name, ssd, out iIndex);
+            bl = GetButtonNumber(btn.Name, sBtnPrefix, out iIndex);
        
             if(bl)
             {
@@ -948,7 +946,7 @@ namespace USBMSR_Utility
         /// </summary>
         private void Keyboard_Click(object sender, EventArgs e)
         {
-            String sd = "btn";
+            String sBtnPrefix = "btn";
             Int32 iIndex=-1;
 
             bool bl=false;
@@ -965,7 +963,7 @@ namespace USBMSR_Utility
                 return;
             }
 
-            bl = GetButtonNumber(btn.Name,sd,out iIndex);
+            bl = GetButtonNumber(btn.Name,sBtnPrefix,out iIndex);
             
             if(bl)
             {

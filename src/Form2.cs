@@ -60,8 +60,7 @@ namespace USBMSR_Utility
         {
             int tliHeight, tliWidth;
 
-            Rectangle r = Screen.PrimaryScreen.Bounds;
-            tliHeight = r.Height;
+            tliHeight = Screen.PrimaryScreen.Bounds.Height;
             tliWidth = Screen.PrimaryScreen.Bounds.Width;
 
             this.Text = "HIDMSR-20 Utility V1.20";
@@ -931,7 +930,7 @@ namespace USBMSR_Utility
         {
             if (UsbHidPort.Product_ID == HID_MODE)
             {
-                if (((CHidUsb)UsbHidPort.SpecifiedUsbhid).ConnectStatus)
+                if (UsbHidPort.SpecifiedUsbhid.ConnectStatus)
                 {
                     UsbHidPort.SpecifiedUsbhid.ReadData();                    
                 }

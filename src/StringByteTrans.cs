@@ -63,8 +63,6 @@ namespace USBMSR_Utility
                 return false;
             }
 
-            int iArySize = arrData.Length;
-
             // A start of zero skips this, but endIdx is reset from the merged buffer below in
             // every case.
             if (startIdx > 0)
